@@ -1,0 +1,12 @@
+namespace ZaldeRen
+{
+/// <summary>
+/// Outcome of a data-access call as read through Global.ProvjeriStatus; Cancel means the operation
+/// failed or was aborted.
+/// </summary>
+public enum pp
+{
+	OK=0,
+	Cancel=1
+}
+}
