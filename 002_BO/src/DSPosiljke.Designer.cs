@@ -222,10 +222,10 @@ namespace BO {
             
             public event GM_PosiljkeRowChangeEventHandler GM_PosiljkeRowDeleted {
                 add {
-                    this.rr += value;
+                    this.rowDeletedHandler += value;
                 }
                 remove {
-                    this.rr -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
         }
