@@ -428,6 +428,48 @@ namespace ZaldeRen
         }
 
         /// <summary>
+        /// Copies the master-data row of CECODENarucitelja into the Narucitelj* fields and the
+        /// klijent*Dozvoljena flags and returns it; with no client chosen or found they stay empty
+        /// and the result is null.
+        /// </summary>
+        public static DSMaticniPodaci.TabelaRow UcitajNarucitelja()
+        {
+            DSMaticniPodaci ds = new DSMaticniPodaci();
+            if (!KoristiCompactBazu)
+            {
+                DA.OdabirDataset(ds.Tabela, "spce_OdabirMaticniPodaci");
+                if (ProvjeriStatus() == pp.Cancel)
+                    return null;
+            }
+            else
+                CompactDA.OdabirMaticniPodaci(ds.Tabela);
+
+            foreach (DSMaticniPodaci.TabelaRow r in ds.Tabela)
+            {
+                if (r.IsMPO_CECODENaruciteljaNull() || r.MPO_CECODENarucitelja != CECODENarucitelja)
+                    continue;
+
+                KontaktOsobaNarucitelja = r["MPO_KontaktOsobaNarucitelja"].ToString();
+                TelefonNarucitelja = r["MPO_TelefonNarucitelja"].ToString();
+                NaruciteljAdresa = r["MPO_NaruciteljAdresa"].ToString();
+                NaruciteljGradNaziv = r["CGR_Naziv"].ToString();
+                NaruciteljGradHPBroj = r["CGR_HPBroj"].ToString();
+                if (r["MPO_NaruciteljGradId"] != DBNull.Value)
+                    NaruciteljGradId = Convert.ToInt32(r["MPO_NaruciteljGradId"]);
+
+                klijentVDDDozvoljena = r.MPO_UslugaVDD;
+                klijentFCDozvoljena = r.MPO_UslugaFC;
+                klijentSubotaDozvoljena = r.MPO_UslugaSubota;
+                klijentPovratnicaDozvoljena = r.MPO_UslugaPovratnica;
+                klijentOtkupninaDozvoljena = r.MPO_UslugaOtkupnina;
+                klijentCargoDozvoljena = r.MPO_UslugaCargo;
+                klijentCarinaDozvoljena = r.MPO_UslugaCarina;
+                return r;
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Chooses the printer, margins and paper size for label printing. Margins come from the
         /// static config fields and not from the parameter.
         /// </summary>
@@ -460,7 +502,7 @@ namespace ZaldeRen
             report.PrintOptions.ApplyPageMargins(margins);
 
             // Zadaj velicinu papira za naljepnice
-            report.PrintOptions.PaperSize = PaperSize.PaperEnvelopeC6;
+            report.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.PaperEnvelopeC6;
         }
 
         /// <summary>

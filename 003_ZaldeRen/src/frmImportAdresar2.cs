@@ -417,8 +417,8 @@ namespace ZaldeRen
                         lstParametri.Add(new Parametar("@ADR_PrimateljAdresa",System.Data.SqlDbType.NVarChar,50,row.Adresa));
 
                         //standardan pristup
-                        DataAccess.ReturnParameters sveIreturnValues = Global.DA.UnosDataset("spce_UnosAdresar", lstParametri, Global.DA.Conn);
-                        if (Global.ProvjeriStatus() == ProgramskaPostavka.Cancel) return;
+                        int sveIreturnValues = Global.DA.UnosDataset("spce_UnosAdresar", lstParametri, Global.DA.Conn);
+                        if (Global.ProvjeriStatus() == pp.Cancel) return;
                     }
                 }
                 else

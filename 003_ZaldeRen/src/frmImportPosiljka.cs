@@ -7,9 +7,6 @@ using System.Data.OleDb;
 using System.IO;
 using System.Data;
 using ZaldeRen;
-using _3P.Crypto;
-using ConnectCodeBarcodeFontsLibrary;
-using DA;
 
 namespace ZaldeRen
 {

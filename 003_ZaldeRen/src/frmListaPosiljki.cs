@@ -6,7 +6,6 @@ using System.IO;
 using System.Data;
 using System.Globalization;
 using DataAccess;
-using BO.Kontrola;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 
@@ -667,7 +666,6 @@ namespace ZaldeRen
 			this.btnNovaPosiljka.TabStop = false;
 			this.toolTip1.SetToolTip(this.btnNovaPosiljka, "Unos pošiljki");
 			this.btnNovaPosiljka.UseVisualStyleBackColor = false;
-			this.btnNovaPosiljka.Visible = false;
 			this.btnNovaPosiljka.Click += new System.EventHandler(this.btnNovaPosiljka_Click);
 			// 
 			// btnZavrsiDan
@@ -2128,9 +2126,10 @@ namespace ZaldeRen
 
 		/// <summary>
 		/// Same report as Ispis, but for a list that was already exported. The date shown is the
-		/// export date of the first row, so the dataset must contain at least one row.
+		/// export date of the first row (now, for the active list), so the dataset must contain at
+		/// least one row.
 		/// </summary>
-		private void IspisDistributivneListeNaDatum(BO.DSReportListaPreuzimanjaFENBENIX ds)
+		internal static void IspisDistributivneListeNaDatum(BO.DSReportListaPreuzimanjaFENBENIX ds)
 		{
 			try
 			{
@@ -2158,7 +2157,8 @@ namespace ZaldeRen
 				ZaldeRen.Reports.crListaPreuzimanjaFENBENIX2 report = new ZaldeRen.Reports.crListaPreuzimanjaFENBENIX2();
 				report.SetDataSource(dsP);
 
-				DateTime nadatum = ((BO.DSReportListaPreuzimanjaFENBENIX.TabelaRow)ds.Tabela.Rows[0]).EPO_DatumExporta;
+				BO.DSReportListaPreuzimanjaFENBENIX.TabelaRow prviRedak = (BO.DSReportListaPreuzimanjaFENBENIX.TabelaRow)ds.Tabela.Rows[0];
+				DateTime nadatum = prviRedak.IsEPO_DatumExportaNull() ? DateTime.Now : prviRedak.EPO_DatumExporta;
 
 				report.SetParameterValue("PosiljateljNaziv", "(" + Global.CECODENarucitelja + ") " + Global.KontaktOsobaNarucitelja);
 				report.SetParameterValue("SumaOtkupnina", sumOtkupnina);

@@ -272,7 +272,7 @@ namespace ZaldeRen
 			if (!Global.KoristiCompactBazu)
 			{
 				Global.DA.OdabirDataset(_dsAdresar.Tabela, "spce_OdabirAdresar");
-				if (Global.ProvjeriStatus() == DataResult.Cancel)
+				if (Global.ProvjeriStatus() == pp.Cancel)
 					return;
 			}
 			else
@@ -403,7 +403,7 @@ namespace ZaldeRen
 						Global.DA.IzmjenaDataset("spce_BrisiAdresar", lstParametri, Global.DA.Conn);
 						// On the server path a cancelled status stops the loop and skips the
 						// reload.
-						if (Global.ProvjeriStatus() == DataResult.Cancel)
+						if (Global.ProvjeriStatus() == pp.Cancel)
 							return;
 					}
 				}

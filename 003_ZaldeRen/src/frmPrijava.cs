@@ -190,9 +190,9 @@ namespace ZaldeRen
 			if (!Global.KoristiCompactBazu)
 			{
 				// standardan pristup
-				DataAccess.ReturnParameters sveIreturnValues = Global.DA.OdabirDataset(dsKorisnikFENBENIX.Tabela, "spce_ProvjeriLogin", lstParametri);
+				bool sveIreturnValues = Global.DA.OdabirDataset(dsKorisnikFENBENIX.Tabela, "spce_ProvjeriLogin", lstParametri);
 
-				if (Global.ProvjeriStatus() == ProgramskaPostavka.Cancel) return;
+				if (Global.ProvjeriStatus() == pp.Cancel) return;
 			}
 			else
 			{

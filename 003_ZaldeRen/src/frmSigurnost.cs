@@ -425,7 +425,7 @@ namespace ZaldeRen
 				Global.DA.OdabirDataset(dsKorisnik.Tabela, "spce_OdabirKorisnik");
 				Cursor.Current = Cursors.Default;
 
-				if (Global.ProvjeriStatus() == DialogResult.Cancel)
+				if (Global.ProvjeriStatus() == pp.Cancel)
 					return;
 			}
 			else
@@ -527,7 +527,7 @@ namespace ZaldeRen
 				{
 					Global.DA.IzmjenaDataset("spce_IzmjenaKorisnik", lstParam);
 
-					if (Global.ProvjeriStatus() == DialogResult.Cancel)
+					if (Global.ProvjeriStatus() == pp.Cancel)
 						return;
 					MessageBox.Show(Poruka.PodaciSpremljeni.text, Poruka.PodaciSpremljeni.caption, Poruka.PodaciSpremljeni.buttons, Poruka.PodaciSpremljeni.icon);
 				}
@@ -559,7 +559,7 @@ namespace ZaldeRen
 				{
 					Global.DA.UnosDataset("spce_UnosKorisnik", lstParam);
 
-					if (Global.ProvjeriStatus() == DialogResult.Cancel)
+					if (Global.ProvjeriStatus() == pp.Cancel)
 						return;
 					MessageBox.Show(Poruka.PodaciSpremljeni.text, Poruka.PodaciSpremljeni.caption, Poruka.PodaciSpremljeni.buttons, Poruka.PodaciSpremljeni.icon);
 				}
@@ -567,7 +567,7 @@ namespace ZaldeRen
 				{
 					try
 					{
-						int iResult = Global.CompactDA.UnosKorisnik(txtLogin.Text, GetHashPassword(txtZaporka.Text), sTip);
+						int iResult = Global.CompactDA.UnosKorisnik(txtLogin.Text, txtZaporka.Text.Length > 0 ? GetHashPassword(txtZaporka.Text) : null, sTip);
 
 						if (iResult != -1)
 						{
