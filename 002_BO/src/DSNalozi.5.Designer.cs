@@ -87,7 +87,7 @@ namespace BO {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GM_NaloziRow this[int index] {
                 get {
@@ -211,116 +211,139 @@ namespace BO {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_Id\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_BrojNaloga {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_BrojNalogaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_BrojNaloga\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_BrojNalogaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CNA_TipNaloga {
                 get { try { return ((string)(this[this.tableGM_Nalozi.CNA_TipNalogaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_TipNaloga\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_TipNalogaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdNarucitelja {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdNaruciteljaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdNarucitelja\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdNaruciteljaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdPrikupa {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdPrikupaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdPrikupa\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdPrikupaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdPrimatelja {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdPrimateljaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdPrimatelja\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdPrimateljaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdPlatitelja {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdPlatiteljaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdPlatitelja\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdPlatiteljaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdPoslovnicaNarucitelja {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdPoslovnicaNaruciteljaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdPoslovnicaNarucitelja\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdPoslovnicaNaruciteljaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdPoslovnicaPrikupa {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdPoslovnicaPrikupaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdPoslovnicaPrikupa\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdPoslovnicaPrikupaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdPoslovnicaPrimatelja {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdPoslovnicaPrimateljaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdPoslovnicaPrimatelja\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdPoslovnicaPrimateljaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdPoslovnicaPlatitelja {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdPoslovnicaPlatiteljaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdPoslovnicaPlatitelja\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdPoslovnicaPlatiteljaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdDispeceraNarudzbe {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdDispeceraNarudzbeColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdDispeceraNarudzbe\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdDispeceraNarudzbeColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdKuriraPrikupa {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdKuriraPrikupaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdKuriraPrikupa\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdKuriraPrikupaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdKuriraIsporuke {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdKuriraIsporukeColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdKuriraIsporuke\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_IdKuriraIsporukeColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime CNA_VrijemeNarudzbe {
                 get { try { return ((System.DateTime)(this[this.tableGM_Nalozi.CNA_VrijemeNarudzbeColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_VrijemeNarudzbe\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_VrijemeNarudzbeColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime CNA_VrijemeZakljucenja {
                 get { try { return ((System.DateTime)(this[this.tableGM_Nalozi.CNA_VrijemeZakljucenjaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_VrijemeZakljucenja\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_VrijemeZakljucenjaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime CNA_VrijemeStorniranja {
                 get { try { return ((System.DateTime)(this[this.tableGM_Nalozi.CNA_VrijemeStorniranjaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_VrijemeStorniranja\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_VrijemeStorniranjaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime CNA_VrijemeFakturiranja {
                 get { try { return ((System.DateTime)(this[this.tableGM_Nalozi.CNA_VrijemeFakturiranjaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_VrijemeFakturiranja\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_VrijemeFakturiranjaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CNA_Napomena {
                 get { try { return ((string)(this[this.tableGM_Nalozi.CNA_NapomenaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_Napomena\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_NapomenaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CNA_StopaPoreza {
                 get { try { return ((decimal)(this[this.tableGM_Nalozi.CNA_StopaPorezaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_StopaPoreza\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_StopaPorezaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CNA_Rabat {
                 get { try { return ((decimal)(this[this.tableGM_Nalozi.CNA_RabatColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_Rabat\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_RabatColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CNA_Otkupnina {
                 get { try { return ((decimal)(this[this.tableGM_Nalozi.CNA_OtkupninaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_Otkupnina\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_OtkupninaColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CNA_Vrijednost {
                 get { try { return ((decimal)(this[this.tableGM_Nalozi.CNA_VrijednostColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_Vrijednost\' in table \'GM_Nalozi\' is DBNull.", e); } }
                 set { this[this.tableGM_Nalozi.CNA_VrijednostColumn] = value; }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CNA_IdNacinaPlacanja {
                 get { try { return ((int)(this[this.tableGM_Nalozi.CNA_IdNacinaPlacanjaColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CNA_IdNacinaPlacanja\' in table \'GM_Nalozi\' is DBNull.", e); } }
@@ -397,7 +420,7 @@ namespace BO {
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new GM_Struktura_CijeneRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(GM_Struktura_CijeneRow);

@@ -199,7 +199,7 @@ namespace BO {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GM_PosiljkeRow this[int index] {
                 get {
@@ -409,7 +409,7 @@ namespace BO {
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new GM_Paketi_PosiljkeRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(GM_Paketi_PosiljkeRow);
@@ -500,7 +500,7 @@ namespace BO {
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new GM_Struktura_CijeneRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(GM_Struktura_CijeneRow);
