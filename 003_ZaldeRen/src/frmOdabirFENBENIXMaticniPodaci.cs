@@ -87,9 +87,9 @@ namespace ZaldeRen {
 
         private void OznaciSelektiranog() {
             // This highlights the whole current row. With no current row, every selection is
-            // cleared.
+            // cleared. Mono's DataGrid reports row 0 as current in an empty list.
             int index = grdGrid.CurrentRowIndex;
-            if (index >= 0)
+            if (index >= 0 && index < _dsFenbenixMaticniPodaci.Tabela.DefaultView.Count)
                 grdGrid.Select(index);
             else {
                 for (int i = 0; i < _dsFenbenixMaticniPodaci.Tabela.DefaultView.Count; i++) {
