@@ -57,5 +57,26 @@ namespace ZaldeRen.Tests
             Assert.Equal("2.3.2.0", dt.Rows[0][0]);
             Global.CompactDA.ExecuteQuery("INSERT INTO TableCE9 (C2, C3) VALUES ('B', GETDATE())");
         }
+
+        [Fact]
+        public void ConnStringOtvorenIKriptiran()
+        {
+            Global.WriteSetting("connString", "Data Source=.;Initial Catalog=TREX");
+            Assert.True(Global.Initialize(Global._configPath));
+            Assert.Equal("Data Source=.;Initial Catalog=TREX", Global.ConnectionStringData);
+
+            Global.WriteSetting("connString", Crypto.CryptoManager.Encrypt("Data Source=X;Initial Catalog=TREX", Global.CRYPT_KLJUC));
+            Assert.True(Global.Initialize(Global._configPath));
+            Assert.Equal("Data Source=X;Initial Catalog=TREX", Global.ConnectionStringData);
+        }
+
+        [Fact]
+        public void BarkodCode128A()
+        {
+            // start A (Ë), data, modulo-103 check, stop (Î): 12345 -> check 89 ('y'), 1234567890123 -> 64 ('`')
+            Assert.Equal("\u00CB12345y\u00CE", BarkodFormat.GetCode128A("12345"));
+            Assert.Equal("\u00CB1234567890123`\u00CE", BarkodFormat.GetCode128A("1234567890123"));
+            Assert.Equal("", BarkodFormat.GetCode128A(""));
+        }
     }
 }
