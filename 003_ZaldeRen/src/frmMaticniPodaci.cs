@@ -633,6 +633,8 @@ namespace ZaldeRen
 			}
 			// Clear and Merge refill the same dataset instance that the grid and the Select
 			// filters use, instead of replacing it with a new object.
+			// Mono's DataGrid loses its rows when its bound table is emptied and refilled
+			grdGrid.DataSource=null;
 			_dsMaticniPodaci.Clear();
 			_dsMaticniPodaci.Merge(dsMaticniPodaci);
 

@@ -400,6 +400,8 @@ namespace ZaldeRen {
 		/// The active RowFilter lives on DefaultView and stays applied.
 		/// </summary>
 		private void PopuniGrid() {
+            // Mono's DataGrid loses its rows when its bound table is emptied and refilled
+            grdGrid.DataSource = null;
             ((System.Data.DataTable)_dsAdresar.Tabela).Clear();
             
             if(!Global.KoristiCompactBazu)
@@ -436,7 +438,8 @@ namespace ZaldeRen {
 		/// </summary>
 		private void btnOK_Click(object sender, System.EventArgs e) {
 			int row=grdGrid.CurrentRowIndex;
-			if (row==-1) {
+			// Mono's DataGrid gives row 0 also for an empty list
+			if (row==-1 || row>=_dsAdresar.Tabela.DefaultView.Count) {
 				MessageBox.Show(Poruka.NijeOdabranZapis.text, Poruka.NijeOdabranZapis.caption, Poruka.NijeOdabranZapis.buttons, Poruka.NijeOdabranZapis.icon);
 				return;
 			}
@@ -465,7 +468,10 @@ namespace ZaldeRen {
         }
 
         private void txtFilter_TextChanged(object sender, System.EventArgs e) {
+			// Mono's DataGrid, bound while the filter changes, takes the focus and loses its rows
+			grdGrid.DataSource = null;
 			FiltrirajListu();
+			grdGrid.DataSource = _dsAdresar.Tabela.DefaultView;
 		}
 
 		/// <summary>

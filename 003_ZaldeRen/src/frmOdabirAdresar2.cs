@@ -268,6 +268,8 @@ namespace ZaldeRen
 
 		private void PopuniGrid()
 		{
+			// Mono's DataGrid loses its rows when its bound table is emptied and refilled
+			grdGrid.DataSource = null;
 			_dsAdresar.Tabela.Clear();
 			if (!Global.KoristiCompactBazu)
 			{
@@ -315,6 +317,8 @@ namespace ZaldeRen
 		private void txtFilter_TextChanged(object sender, EventArgs e)
         {
 			FiltrirajListu2();
+			// Mono's DataGrid takes the focus when the view's filter changes
+			txtFilter.Focus();
 		}
 
 		private static string EscapeLikeValue(string value)

@@ -442,6 +442,8 @@ namespace ZaldeRen
 				Cursor.Current = Cursors.Default;
 			}
 
+			// Mono's DataGrid loses its rows when its bound table is emptied and refilled
+			grdGrid.DataSource = null;
 			_dsKorisnik.Clear();
 			_dsKorisnik.Merge(dsKorisnik);
 
