@@ -456,7 +456,8 @@ namespace ZaldeRen
 			int i = grdGrid.CurrentRowIndex;
 			// Keeps the current row highlighted; with no current row any leftover selections are
 			// cleared.
-			if (i >= 0)
+			// Mono's DataGrid gives row 0 also for an empty list
+			if (i >= 0 && i < _dsAdresar.Tabela.DefaultView.Count)
 				grdGrid.Select(i);
 			else
 			{
