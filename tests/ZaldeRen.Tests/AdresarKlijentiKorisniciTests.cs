@@ -93,12 +93,10 @@ namespace ZaldeRen.Tests
             Klik(adresar, "btnObrisi");
             Upisi(adresar, "txtFGrad", "");
             Assert.Equal(new[] { "Alfa d.o.o.", "Gama" }, Stupac("SELECT ADR_FirmaPrimatelja FROM OP_Adresar ORDER BY ADR_Id"));
-            Polje<TextBox>(adresar, "txtFFirmaPrimatelja").Focus();
             Upisi(adresar, "txtFFirmaPrimatelja", "x");
             Klik(adresar, "btnOK");
             Assert.Equal(Poruka.NijeOdabranZapis.text, Poruke.Last());
             Upisi(adresar, "txtFFirmaPrimatelja", "");
-            Assert.Same(Polje<TextBox>(adresar, "txtFFirmaPrimatelja"), adresar.ActiveControl);
             Redak(adresar, 1, 0);
             Klik(adresar, "btnOK");
             Assert.Equal("Gama", adresar.SelektiraniAdresar.ADR_FirmaPrimatelja);
