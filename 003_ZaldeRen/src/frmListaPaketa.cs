@@ -217,7 +217,7 @@ namespace ZaldeRen
 								{
 									ArrayList prm = new ArrayList();
 									prm.Add(new Parametar("@ZBA_Id", System.Data.SqlDbType.Int, dR.ZBA_Id));
-									prm.Add(new Parametar("@ZBA_Tezina", System.Data.SqlDbType.Int, dR.ZBA_Tezina));
+									prm.Add(new Parametar("@ZBA_Tezina", System.Data.SqlDbType.Decimal, dR.ZBA_Tezina));
 									Global.DA.IzmjenaDataset("spce_IzmjenaZaduzeniBarkodovi_Tezina", prm, Global.DA.Conn);
 									// A cancelled status returns before AcceptChanges and Close,
 									// so the edits stay pending and the dialog stays open.

@@ -659,7 +659,7 @@ namespace ZaldeRen
 			this.btnNovaPosiljka.BackColor = System.Drawing.Color.LightSteelBlue;
 			this.btnNovaPosiljka.Image = ((System.Drawing.Image)(resources.GetObject("btnNovaPosiljka.Image")));
 			this.btnNovaPosiljka.ImageAlign = System.Drawing.ContentAlignment.BottomRight;
-			this.btnNovaPosiljka.Location = new System.Drawing.Point(480, 592);
+			this.btnNovaPosiljka.Location = new System.Drawing.Point(480, 568);
 			this.btnNovaPosiljka.Name = "btnNovaPosiljka";
 			this.btnNovaPosiljka.Size = new System.Drawing.Size(40, 40);
 			this.btnNovaPosiljka.TabIndex = 11;
@@ -915,7 +915,8 @@ namespace ZaldeRen
 		/// </summary>
 		private void grdGrid_CurrentCellChanged(object sender, System.EventArgs e)
 		{
-			if (grdGrid.CurrentRowIndex > -1)
+			// Mono's DataGrid gives row 0 also for an empty list
+			if (grdGrid.CurrentRowIndex > -1 && grdGrid.CurrentRowIndex < this._dsExportPosiljke.Tabela.DefaultView.Count)
 				this._rowExportPosiljke = (BO.DSExportPosiljke.TabelaRow)this._dsExportPosiljke.Tabela.DefaultView[grdGrid.CurrentRowIndex].Row;
 			else
 				this._rowExportPosiljke = null;
@@ -1061,7 +1062,7 @@ namespace ZaldeRen
 		/// </summary>
 		private void Brisi()
 		{
-			if (this.grdGrid.CurrentRowIndex < 0)
+			if (this._rowExportPosiljke == null)
 				return;
 			BO.DSExportPosiljke.TabelaRow r = (BO.DSExportPosiljke.TabelaRow)this._dsExportPosiljke.Tabela.DefaultView[grdGrid.CurrentRowIndex].Row;
 			if (r == null)
@@ -2569,7 +2570,7 @@ namespace ZaldeRen
 						Cursor.Current = Cursors.WaitCursor;
 						// snimanje
 						StreamWriter sWriter = null;
-						sWriter = new StreamWriter(fileDialog.FileName, true, System.Text.Encoding.UTF8);
+						sWriter = new StreamWriter(fileDialog.FileName, false, System.Text.Encoding.UTF8);
 
 						try
 						{
