@@ -279,13 +279,13 @@ namespace ZaldeRen
                 FolderExportFiles = "";
                 results = ReadSetting("FolderExportFiles");
                 // A missing or empty setting falls back to "TREX Files" on the user's desktop. The
-                // fallback path ends with a backslash, so file names can be appended to it
+                // fallback path ends with a directory separator, so file names can be appended to it
                 // directly.
                 if (results != null && results != "")
                     FolderExportFiles = results;
                 else
                     // od 26.2.14 lokacije filea je desktop/TREX Files/
-                    FolderExportFiles = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\TREX Files\";
+                    FolderExportFiles = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "TREX Files") + Path.DirectorySeparatorChar;
 
                 // Parametri za printer za naljepnice
                 results = ReadSetting("KoristiPrinterZaNaljepnice");

@@ -992,6 +992,9 @@ namespace ZaldeRen
 			if (_dsExportPosiljke.Tabela.DefaultView.RowFilter != noviFilter)
 			{
 				_dsExportPosiljke.Tabela.DefaultView.RowFilter = noviFilter;
+				// Mono's DataGrid shows rows coming back into an empty view only after a refresh
+				if (grdGrid.IsHandleCreated)
+					((CurrencyManager)this.BindingContext[grdGrid.DataSource, grdGrid.DataMember]).Refresh();
 				grdGrid_CurrentCellChanged(null, null);
 			}
 

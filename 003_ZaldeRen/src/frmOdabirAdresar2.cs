@@ -295,7 +295,7 @@ namespace ZaldeRen
 		private void btnOK_Click(object sender, EventArgs e)
 		{
 			int i = grdGrid.CurrentRowIndex;
-			if (i == -1)
+			if (i == -1 || i >= _dsAdresar.Tabela.DefaultView.Count)
 			{
 				MessageBox.Show(Poruka.NijeOdabranZapis.text, Poruka.NijeOdabranZapis.caption, Poruka.NijeOdabranZapis.buttons, Poruka.NijeOdabranZapis.icon);
 				return;
@@ -377,6 +377,9 @@ namespace ZaldeRen
 			// each keystroke.
 			if (_dsAdresar.Tabela.DefaultView.RowFilter != filter)
 				_dsAdresar.Tabela.DefaultView.RowFilter = filter;
+			// Mono's DataGrid shows rows coming back into an empty view only after a refresh
+			if (grdGrid.IsHandleCreated)
+				((CurrencyManager)BindingContext[grdGrid.DataSource, grdGrid.DataMember]).Refresh();
 
 			OznaciSelektiranog();
 		}
@@ -452,7 +455,8 @@ namespace ZaldeRen
 			int i = grdGrid.CurrentRowIndex;
 			// Keeps the current row highlighted; with no current row any leftover selections are
 			// cleared.
-			if (i >= 0)
+			// Mono's DataGrid gives row 0 also for an empty list
+			if (i >= 0 && i < _dsAdresar.Tabela.DefaultView.Count)
 				grdGrid.Select(i);
 			else
 			{

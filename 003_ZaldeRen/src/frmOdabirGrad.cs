@@ -129,7 +129,7 @@ namespace ZaldeRen
 		{
 			int idx=grdGrid.CurrentRowIndex;
 
-			if (idx==-1)
+			if (idx==-1 || idx>=_dsGradovi.Tabela.DefaultView.Count)
 			{
 				MessageBox.Show(Poruka.NijeOdabranZapis.text, Poruka.NijeOdabranZapis.caption, Poruka.NijeOdabranZapis.buttons, Poruka.NijeOdabranZapis.icon);
 				return;
@@ -189,6 +189,9 @@ namespace ZaldeRen
 			// grid's current row.
 			if (_dsGradovi.Tabela.DefaultView.RowFilter!=rowFilter)
 				_dsGradovi.Tabela.DefaultView.RowFilter=rowFilter;
+			// Mono's DataGrid shows rows coming back into an empty view only after a refresh
+			if (grdGrid.IsHandleCreated)
+				((CurrencyManager)BindingContext[grdGrid.DataSource, grdGrid.DataMember]).Refresh();
 			OznaciSelektiranog();
 		}
 
@@ -218,7 +221,8 @@ namespace ZaldeRen
 		private void OznaciSelektiranog()
 		{
 			int idx=grdGrid.CurrentRowIndex;
-			if (idx>=0)
+			// Mono's DataGrid gives row 0 also for an empty list
+			if (idx>=0 && idx<_dsGradovi.Tabela.DefaultView.Count)
 			{
 				grdGrid.Select(idx);
 			}
