@@ -992,9 +992,9 @@ namespace ZaldeRen
 			if (_dsExportPosiljke.Tabela.DefaultView.RowFilter != noviFilter)
 			{
 				_dsExportPosiljke.Tabela.DefaultView.RowFilter = noviFilter;
-				// Mono's DataGrid shows rows coming back into an empty view only after a refresh
-				if (grdGrid.IsHandleCreated)
-					((CurrencyManager)this.BindingContext[grdGrid.DataSource, grdGrid.DataMember]).Refresh();
+				// Mono's DataGrid follows a changed filter only when bound anew
+				grdGrid.DataSource = null;
+				grdGrid.DataSource = _dsExportPosiljke.Tabela.DefaultView;
 				grdGrid_CurrentCellChanged(null, null);
 			}
 

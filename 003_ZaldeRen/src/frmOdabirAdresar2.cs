@@ -377,9 +377,9 @@ namespace ZaldeRen
 			// each keystroke.
 			if (_dsAdresar.Tabela.DefaultView.RowFilter != filter)
 				_dsAdresar.Tabela.DefaultView.RowFilter = filter;
-			// Mono's DataGrid shows rows coming back into an empty view only after a refresh
-			if (grdGrid.IsHandleCreated)
-				((CurrencyManager)BindingContext[grdGrid.DataSource, grdGrid.DataMember]).Refresh();
+			// Mono's DataGrid follows a changed filter only when bound anew
+			grdGrid.DataSource = null;
+			grdGrid.DataSource = _dsAdresar.Tabela.DefaultView;
 
 			OznaciSelektiranog();
 		}

@@ -189,9 +189,9 @@ namespace ZaldeRen
 			// grid's current row.
 			if (_dsGradovi.Tabela.DefaultView.RowFilter!=rowFilter)
 				_dsGradovi.Tabela.DefaultView.RowFilter=rowFilter;
-			// Mono's DataGrid shows rows coming back into an empty view only after a refresh
-			if (grdGrid.IsHandleCreated)
-				((CurrencyManager)BindingContext[grdGrid.DataSource, grdGrid.DataMember]).Refresh();
+			// Mono's DataGrid follows a changed filter only when bound anew
+			grdGrid.DataSource=null;
+			grdGrid.DataSource=_dsGradovi.Tabela.DefaultView;
 			OznaciSelektiranog();
 		}
 
