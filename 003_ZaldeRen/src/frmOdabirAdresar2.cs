@@ -297,7 +297,7 @@ namespace ZaldeRen
 		private void btnOK_Click(object sender, EventArgs e)
 		{
 			int i = grdGrid.CurrentRowIndex;
-			if (i == -1)
+			if (i == -1 || i >= _dsAdresar.Tabela.DefaultView.Count)
 			{
 				MessageBox.Show(Poruka.NijeOdabranZapis.text, Poruka.NijeOdabranZapis.caption, Poruka.NijeOdabranZapis.buttons, Poruka.NijeOdabranZapis.icon);
 				return;
@@ -381,6 +381,9 @@ namespace ZaldeRen
 			// each keystroke.
 			if (_dsAdresar.Tabela.DefaultView.RowFilter != filter)
 				_dsAdresar.Tabela.DefaultView.RowFilter = filter;
+			// Mono's DataGrid follows a changed filter only when bound anew
+			grdGrid.DataSource = null;
+			grdGrid.DataSource = _dsAdresar.Tabela.DefaultView;
 
 			OznaciSelektiranog();
 		}
