@@ -317,8 +317,6 @@ namespace ZaldeRen
 		private void txtFilter_TextChanged(object sender, EventArgs e)
         {
 			FiltrirajListu2();
-			// Mono's DataGrid takes the focus when the view's filter changes
-			txtFilter.Focus();
 		}
 
 		private static string EscapeLikeValue(string value)
@@ -379,10 +377,11 @@ namespace ZaldeRen
 
 			// RowFilter is reassigned only when it differs, avoiding a needless view refresh on
 			// each keystroke.
+			// Mono's DataGrid follows a changed filter (and leaves the focus and the current row
+			// free) only when unbound while it changes
+			grdGrid.DataSource = null;
 			if (_dsAdresar.Tabela.DefaultView.RowFilter != filter)
 				_dsAdresar.Tabela.DefaultView.RowFilter = filter;
-			// Mono's DataGrid follows a changed filter only when bound anew
-			grdGrid.DataSource = null;
 			grdGrid.DataSource = _dsAdresar.Tabela.DefaultView;
 
 			OznaciSelektiranog();

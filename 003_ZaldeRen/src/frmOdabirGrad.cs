@@ -187,10 +187,11 @@ namespace ZaldeRen
 
 			// Only assigns when changed, since setting RowFilter rebuilds the view and moves the
 			// grid's current row.
+			// Mono's DataGrid follows a changed filter (and leaves the focus and the current row
+			// free) only when unbound while it changes
+			grdGrid.DataSource=null;
 			if (_dsGradovi.Tabela.DefaultView.RowFilter!=rowFilter)
 				_dsGradovi.Tabela.DefaultView.RowFilter=rowFilter;
-			// Mono's DataGrid follows a changed filter only when bound anew
-			grdGrid.DataSource=null;
 			grdGrid.DataSource=_dsGradovi.Tabela.DefaultView;
 			OznaciSelektiranog();
 		}

@@ -74,16 +74,19 @@ namespace ZaldeRen.Tests
             Assert.Equal(Poruka.ImportAdresar4.text, Poruke.Last());
             Assert.Empty(Stupac("SELECT ADR_Id FROM OP_Adresar"));
 
+            // a filter that left no city, then the third of 20000 Dubrovnik, 21000 Split, 23000 Zadar
             Odgovor = f =>
             {
-                Upisi(f, "txtFilter", "Dubrov");
+                Upisi(f, "txtFilter", "x");
+                Upisi(f, "txtFilter", "2");
+                Redak(f, 2, 0);
                 Klik(f, "btnOK");
                 return true;
             };
             Pozovi(pregled, "grdGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 2));
             Klik(pregled, "btnOK");
             Assert.Equal(Poruka.PodaciImportirani.text, Poruke.Last());
-            Assert.Equal(new[] { "Alfa d.o.o. 1 Ana Alfić", "Beta 2 Bero Betić", "Gama 8 Goran Gamić" },
+            Assert.Equal(new[] { "Alfa d.o.o. 1 Ana Alfić", "Beta 2 Bero Betić", "Gama 5 Goran Gamić" },
                 Stupac("SELECT ADR_FirmaPrimatelja || ' ' || ADR_PrimateljGradId || ' ' || ADR_KontaktOsobaPrimatelja FROM OP_Adresar ORDER BY ADR_Id"));
 
             // Adresar: filters, delete of the current entry, picking one after a filter left none
@@ -101,9 +104,15 @@ namespace ZaldeRen.Tests
             Klik(adresar, "btnOK");
             Assert.Equal("Gama", adresar.SelektiraniAdresar.ADR_FirmaPrimatelja);
 
-            // The entry form's picker: word filter, delete of the selected rows
+            // The entry form's picker: word filter, pick, delete of the selected rows
             frmOdabirAdresar2 odabir = Prikazi(new frmOdabirAdresar2());
-            Upisi(odabir, "txtFilter", "goran 20000");
+            Upisi(odabir, "txtFilter", "x");
+            Upisi(odabir, "txtFilter", "0");
+            Redak(odabir, 1, 0);
+            Klik(odabir, "btnOK");
+            Assert.Equal("Gama", odabir.SelektiraniAdresar.ADR_FirmaPrimatelja);
+            odabir = Prikazi(new frmOdabirAdresar2());
+            Upisi(odabir, "txtFilter", "goran 23000");
             Klik(odabir, "btnObrisi");
             Assert.Equal(new[] { "Alfa d.o.o." }, Stupac("SELECT ADR_FirmaPrimatelja FROM OP_Adresar"));
         }
