@@ -991,9 +991,10 @@ namespace ZaldeRen
 			// so rapid typing with the same result does not reset the current row.
 			if (_dsExportPosiljke.Tabela.DefaultView.RowFilter != noviFilter)
 			{
-				_dsExportPosiljke.Tabela.DefaultView.RowFilter = noviFilter;
-				// Mono's DataGrid follows a changed filter only when bound anew
+				// Mono's DataGrid follows a changed filter (and leaves the focus and the current
+				// row free) only when unbound while it changes
 				grdGrid.DataSource = null;
+				_dsExportPosiljke.Tabela.DefaultView.RowFilter = noviFilter;
 				grdGrid.DataSource = _dsExportPosiljke.Tabela.DefaultView;
 				grdGrid_CurrentCellChanged(null, null);
 			}
