@@ -12,13 +12,6 @@ namespace ZaldeRen.Tests
     // forms as the main window opens them, on the blank database filled in each test.
     public class AdresarKlijentiKorisniciTests : ProgramTest
     {
-        static DataTable Upit(string sql)
-        {
-            DataTable dt = new DataTable();
-            Global.CompactDA.ExecuteQuery(dt, sql);
-            return dt;
-        }
-
         static string[] Stupac(string sql)
         {
             return Upit(sql).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();

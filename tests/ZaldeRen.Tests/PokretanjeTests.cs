@@ -1,4 +1,3 @@
-using System.Data;
 using System.IO;
 using Xunit;
 
@@ -52,9 +51,7 @@ namespace ZaldeRen.Tests
 
             Assert.True(UpgradeDatabase.NadogradiVerzijuBaze("2.2.0.0"));
 
-            DataTable dt = new DataTable();
-            Global.CompactDA.ExecuteQuery(dt, "SELECT MPO_VerzijaBaze FROM OP_MaticniPodaci");
-            Assert.Equal("2.3.2.0", dt.Rows[0][0]);
+            Assert.Equal("2.3.2.0", Upit("SELECT MPO_VerzijaBaze FROM OP_MaticniPodaci").Rows[0][0]);
             Global.CompactDA.ExecuteQuery("INSERT INTO TableCE9 (C2, C3) VALUES ('B', GETDATE())");
         }
 

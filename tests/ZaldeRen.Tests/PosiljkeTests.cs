@@ -70,13 +70,6 @@ namespace ZaldeRen.Tests
             return id;
         }
 
-        static DataTable Upit(string sql)
-        {
-            DataTable dt = new DataTable();
-            Global.CompactDA.ExecuteQuery(dt, sql);
-            return dt;
-        }
-
         static int Broj(string sql)
         {
             return Convert.ToInt32(Upit(sql).Rows[0][0]);

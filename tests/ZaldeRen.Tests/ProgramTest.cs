@@ -57,6 +57,14 @@ namespace ZaldeRen.Tests
             return (T)o.GetType().GetField(ime, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
+        // Rows of a query on the program's database
+        protected static System.Data.DataTable Upit(string sql)
+        {
+            System.Data.DataTable dt = new System.Data.DataTable();
+            Global.CompactDA.ExecuteQuery(dt, sql);
+            return dt;
+        }
+
         // Shows the form without blocking, so that its Load runs and its buttons can be clicked.
         protected static T Prikazi<T>(T f) where T : Form
         {
