@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BO;
@@ -34,6 +35,7 @@ namespace ZaldeRen
 						MessageBox.Show(Poruka.NadogradnjaBazeNeuspjesna.text, Poruka.NadogradnjaBazeNeuspjesna.caption, Poruka.NadogradnjaBazeNeuspjesna.buttons, Poruka.NadogradnjaBazeNeuspjesna.icon);
 						return;
 					}
+					ProvjeriBarkodove();
 				}
 			}
 			catch (Exception e)
@@ -43,6 +45,29 @@ namespace ZaldeRen
 			}
 
 			Application.Run(new frmGlavna());
+		}
+
+		/// <summary>
+		/// Upozorava na klijente kojima nije ostao nijedan slobodan barkod.
+		/// </summary>
+		public static void ProvjeriBarkodove()
+		{
+			DataTable dt = new DataTable();
+			Global.CompactDA.ProvjeriBarkodovePoKlijentu(dt);
+			DataRow[] bezBarkodova = dt.Select("PreostaloBarkodova = 0");
+			if (bezBarkodova.Length > 0)
+				MessageBox.Show(Poruka.KlijentiBezZaduzenihBarkodova.text + Klijenti(bezBarkodova), Poruka.KlijentiBezZaduzenihBarkodova.caption, Poruka.KlijentiBezZaduzenihBarkodova.buttons, Poruka.KlijentiBezZaduzenihBarkodova.icon);
+		}
+
+		/// <summary>
+		/// Klijenti iz stupca Klijent, jedan u retku.
+		/// </summary>
+		internal static string Klijenti(DataRow[] redovi)
+		{
+			string klijenti = "";
+			foreach (DataRow r in redovi)
+				klijenti += r["Klijent"] + "\n";
+			return klijenti;
 		}
 	}
 }

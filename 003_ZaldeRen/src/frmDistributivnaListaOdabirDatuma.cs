@@ -81,7 +81,7 @@ namespace ZaldeRen
 			// 
 			// colDatum
 			// 
-			this.colDatum.Format = "dd.MM.yyyy hh:mm.ss";
+			this.colDatum.Format = "dd.MM.yyyy HH:mm.ss";
 			this.colDatum.FormatInfo = null;
 			this.colDatum.HeaderText = "Datum";
 			this.colDatum.MappingName = "Datum";
@@ -236,7 +236,7 @@ namespace ZaldeRen
 			
 			try
 			{
-				if (grdGrid.CurrentRowIndex>-1)
+				if (grdGrid.CurrentRowIndex>-1 && grdGrid.CurrentRowIndex<_dsDistributivnaListaDatumExporta.Tabela.DefaultView.Count)
 				{
 					_selektiraniRedak=(BO.DSDistributivnaListaDatumExporta.TabelaRow)_dsDistributivnaListaDatumExporta.Tabela.DefaultView[grdGrid.CurrentRowIndex].Row;
 					Success=true;

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Collections;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using BO;
 using DataAccess;
@@ -18,6 +19,7 @@ namespace ZaldeRen
 		private System.Windows.Forms.Button btnAdresar;
 		private System.Windows.Forms.Button btnImportAdresara;
 		private System.Windows.Forms.Button btnImportPosiljaka;
+		private System.Windows.Forms.Button btnImportBarkodova;
 		private System.Windows.Forms.Button btnListaPreuzimanja;
 		private System.Windows.Forms.Button btnPreostaliBarkodovi;
 		private System.Windows.Forms.Button btnMaticniPodaci;
@@ -40,6 +42,7 @@ namespace ZaldeRen
 			this.btnAdresar = new System.Windows.Forms.Button();
 			this.btnImportAdresara = new System.Windows.Forms.Button();
 			this.btnImportPosiljaka = new System.Windows.Forms.Button();
+			this.btnImportBarkodova = new System.Windows.Forms.Button();
 			this.btnListaPreuzimanja = new System.Windows.Forms.Button();
 			this.btnPreostaliBarkodovi = new System.Windows.Forms.Button();
 			this.btnMaticniPodaci = new System.Windows.Forms.Button();
@@ -87,57 +90,65 @@ namespace ZaldeRen
 			this.btnImportPosiljaka.Text = "Import pošiljaka";
 			this.btnImportPosiljaka.Click += new System.EventHandler(this.btnImportPosiljaka_Click);
 			// 
+			// btnImportBarkodova
+			// 
+			this.btnImportBarkodova.Location = new System.Drawing.Point(16, 176);
+			this.btnImportBarkodova.Name = "btnImportBarkodova";
+			this.btnImportBarkodova.TabIndex = 5;
+			this.btnImportBarkodova.Text = "Import barkodova";
+			this.btnImportBarkodova.Click += new System.EventHandler(this.btnImportBarkodova_Click);
+			// 
 			// btnListaPreuzimanja
 			// 
-			this.btnListaPreuzimanja.Location = new System.Drawing.Point(16, 176);
+			this.btnListaPreuzimanja.Location = new System.Drawing.Point(16, 208);
 			this.btnListaPreuzimanja.Name = "btnListaPreuzimanja";
-			this.btnListaPreuzimanja.TabIndex = 5;
+			this.btnListaPreuzimanja.TabIndex = 6;
 			this.btnListaPreuzimanja.Text = "Lista preuzimanja";
 			this.btnListaPreuzimanja.Click += new System.EventHandler(this.btnListaPreuzimanja_Click);
 			// 
 			// btnPreostaliBarkodovi
 			// 
-			this.btnPreostaliBarkodovi.Location = new System.Drawing.Point(16, 208);
+			this.btnPreostaliBarkodovi.Location = new System.Drawing.Point(16, 240);
 			this.btnPreostaliBarkodovi.Name = "btnPreostaliBarkodovi";
-			this.btnPreostaliBarkodovi.TabIndex = 6;
+			this.btnPreostaliBarkodovi.TabIndex = 7;
 			this.btnPreostaliBarkodovi.Text = "Preostali barkodovi";
 			this.btnPreostaliBarkodovi.Click += new System.EventHandler(this.btnPreostaliBarkodovi_Click);
 			// 
 			// btnMaticniPodaci
 			// 
-			this.btnMaticniPodaci.Location = new System.Drawing.Point(16, 240);
+			this.btnMaticniPodaci.Location = new System.Drawing.Point(16, 272);
 			this.btnMaticniPodaci.Name = "btnMaticniPodaci";
-			this.btnMaticniPodaci.TabIndex = 7;
+			this.btnMaticniPodaci.TabIndex = 8;
 			this.btnMaticniPodaci.Text = "Matični podaci";
 			this.btnMaticniPodaci.Click += new System.EventHandler(this.btnMaticniPodaci_Click);
 			// 
 			// btnOdabirKlijenta
 			// 
-			this.btnOdabirKlijenta.Location = new System.Drawing.Point(16, 272);
+			this.btnOdabirKlijenta.Location = new System.Drawing.Point(16, 304);
 			this.btnOdabirKlijenta.Name = "btnOdabirKlijenta";
-			this.btnOdabirKlijenta.TabIndex = 8;
+			this.btnOdabirKlijenta.TabIndex = 9;
 			this.btnOdabirKlijenta.Text = "Odabir klijenta";
 			this.btnOdabirKlijenta.Click += new System.EventHandler(this.btnOdabirKlijenta_Click);
 			// 
 			// btnKorisnici
 			// 
-			this.btnKorisnici.Location = new System.Drawing.Point(16, 304);
+			this.btnKorisnici.Location = new System.Drawing.Point(16, 336);
 			this.btnKorisnici.Name = "btnKorisnici";
-			this.btnKorisnici.TabIndex = 9;
+			this.btnKorisnici.TabIndex = 10;
 			this.btnKorisnici.Text = "Korisnici";
 			this.btnKorisnici.Click += new System.EventHandler(this.btnKorisnici_Click);
 			// 
 			// btnIzlaz
 			// 
-			this.btnIzlaz.Location = new System.Drawing.Point(16, 344);
+			this.btnIzlaz.Location = new System.Drawing.Point(16, 376);
 			this.btnIzlaz.Name = "btnIzlaz";
-			this.btnIzlaz.TabIndex = 10;
+			this.btnIzlaz.TabIndex = 11;
 			this.btnIzlaz.Text = "Izlaz";
 			this.btnIzlaz.Click += new System.EventHandler(this.btnIzlaz_Click);
 			// 
 			// frmGlavna
 			// 
-			foreach (Button btn in new Button[] { btnPosiljke, btnAdresar, btnImportAdresara, btnImportPosiljaka, btnListaPreuzimanja, btnPreostaliBarkodovi, btnMaticniPodaci, btnOdabirKlijenta, btnKorisnici, btnIzlaz })
+			foreach (Button btn in new Button[] { btnPosiljke, btnAdresar, btnImportAdresara, btnImportPosiljaka, btnImportBarkodova, btnListaPreuzimanja, btnPreostaliBarkodovi, btnMaticniPodaci, btnOdabirKlijenta, btnKorisnici, btnIzlaz })
 			{
 				btn.BackColor = System.Drawing.Color.LightSteelBlue;
 				btn.Size = new System.Drawing.Size(232, 26);
@@ -145,13 +156,14 @@ namespace ZaldeRen
 			}
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.BackColor = System.Drawing.Color.WhiteSmoke;
-			this.ClientSize = new System.Drawing.Size(264, 384);
+			this.ClientSize = new System.Drawing.Size(264, 416);
 			this.Controls.Add(this.lblKlijent);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.MaximizeBox = false;
 			this.Name = "frmGlavna";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "TREX";
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.frmGlavna_Closing);
 			this.ResumeLayout(false);
 
 		}
@@ -159,12 +171,12 @@ namespace ZaldeRen
 
 		private void btnPosiljke_Click(object sender, System.EventArgs e)
 		{
-			new frmListaPosiljki().ShowDialog();
+			using (frmListaPosiljki frm = new frmListaPosiljki()) frm.ShowDialog();
 		}
 
 		private void btnAdresar_Click(object sender, System.EventArgs e)
 		{
-			new frmOdabirAdresar().ShowDialog();
+			using (frmOdabirAdresar frm = new frmOdabirAdresar()) frm.ShowDialog();
 		}
 
 		private void btnImportAdresara_Click(object sender, System.EventArgs e)
@@ -174,12 +186,13 @@ namespace ZaldeRen
 
 			frmImportAdresar frm = new frmImportAdresar(filePath);
 			frm.ShowDialog();
+			frm.Dispose();
 			if (!frm.Success) return;
 
 			DSGradovi2 dsGradovi = new DSGradovi2();
 			if (!UcitajGradove(dsGradovi, null)) return;
 
-			new frmImportAdresar2(filePath, dsGradovi, frm.StupacNaziv, frm.StupacFirmaPrimatelja, frm.StupacAdresa, frm.StupacMjesto, frm.StupacPostanskiBroj, frm.StupacTelefon).ShowDialog();
+			using (frmImportAdresar2 frm2 = new frmImportAdresar2(filePath, dsGradovi, frm.StupacNaziv, frm.StupacFirmaPrimatelja, frm.StupacAdresa, frm.StupacMjesto, frm.StupacPostanskiBroj, frm.StupacTelefon)) frm2.ShowDialog();
 		}
 
 		private void btnImportPosiljaka_Click(object sender, System.EventArgs e)
@@ -189,19 +202,85 @@ namespace ZaldeRen
 
 			frmImportPosiljka frm = new frmImportPosiljka(filePath);
 			frm.ShowDialog();
+			frm.Dispose();
 			if (!frm.Success) return;
 
 			DSGradovi2 dsGradovi = new DSGradovi2();
 			DSDopustenaKombinacijaUsluga dsDopustenaKombinacijaUsluga = new DSDopustenaKombinacijaUsluga();
 			if (!UcitajGradove(dsGradovi, dsDopustenaKombinacijaUsluga)) return;
 
-			new frmImportPosiljka2(filePath, dsGradovi, dsDopustenaKombinacijaUsluga, frm.StupacKontaktOsoba, frm.StupacAdresa, frm.StupacMjesto, frm.StupacPostanskiBroj, frm.StupacTelefon, frm.StupacFirmaPrimatelja, frm.StupacBrojPaketa, frm.StupacPoljeA, frm.StupacPoljeB, frm.StupacPoljeC, frm.StupacPlatitelj, frm.StupacUslugaPovratnica, frm.StupacUslugaCargo).ShowDialog();
+			using (frmImportPosiljka2 frm2 = new frmImportPosiljka2(filePath, dsGradovi, dsDopustenaKombinacijaUsluga, frm.StupacKontaktOsoba, frm.StupacAdresa, frm.StupacMjesto, frm.StupacPostanskiBroj, frm.StupacTelefon, frm.StupacFirmaPrimatelja, frm.StupacBrojPaketa, frm.StupacPoljeA, frm.StupacPoljeB, frm.StupacPoljeC, frm.StupacPlatitelj, frm.StupacUslugaPovratnica, frm.StupacUslugaCargo)) frm2.ShowDialog();
+		}
+
+		/// <summary>
+		/// Zadužuje trenutnog klijenta barkodovima iz datoteke (jedan barkod u retku).
+		/// </summary>
+		private void btnImportBarkodova_Click(object sender, System.EventArgs e)
+		{
+			string filePath = OdaberiDatoteku();
+			if (filePath == null) return;
+
+			try
+			{
+				ArrayList zaduzeni = ZaduzeniBarkodovi();
+				ArrayList novi = new ArrayList();
+				bool dupli = false;
+				foreach (string redak in File.ReadAllLines(filePath))
+				{
+					string barkod = redak.Trim();
+					if (barkod == "") continue;
+					if (zaduzeni.Contains(barkod) || novi.Contains(barkod))
+						dupli = true;
+					else
+						novi.Add(barkod);
+				}
+
+				Global.CompactDA.OpenDatabaseConnection();
+				try
+				{
+					// barkod koji već postoji (na drugom klijentu) se preskače
+					foreach (string barkod in novi)
+						Global.CompactDA.UnosZaduzeniBarkod(barkod, Global.CECODENarucitelja);
+				}
+				finally
+				{
+					Global.CompactDA.CloseDatabaseConnection();
+				}
+
+				zaduzeni = ZaduzeniBarkodovi();
+				string tudji = "";
+				foreach (string barkod in novi)
+					if (!zaduzeni.Contains(barkod))
+						tudji += (tudji == "" ? "" : ", ") + barkod;
+
+				if (dupli)
+					MessageBox.Show(Poruka.GreskaPriImportu_ImportBarkodova.text, Poruka.GreskaPriImportu_ImportBarkodova.caption, Poruka.GreskaPriImportu_ImportBarkodova.buttons, Poruka.GreskaPriImportu_ImportBarkodova.icon);
+				if (tudji != "")
+					MessageBox.Show(Poruka.ZaduzeniBarkodoviNaPogresnogKlijenta.text + tudji, Poruka.ZaduzeniBarkodoviNaPogresnogKlijenta.caption, Poruka.ZaduzeniBarkodoviNaPogresnogKlijenta.buttons, Poruka.ZaduzeniBarkodoviNaPogresnogKlijenta.icon);
+				else if (!dupli)
+					MessageBox.Show(Poruka.PodaciUspjesnoPreuzeti.text, Poruka.PodaciUspjesnoPreuzeti.caption, Poruka.PodaciUspjesnoPreuzeti.buttons, Poruka.PodaciUspjesnoPreuzeti.icon);
+			}
+			catch (Exception exc)
+			{
+				MessageBox.Show(exc.Message);
+			}
+		}
+
+		private ArrayList ZaduzeniBarkodovi()
+		{
+			DSZaduzeniBarkodoviFENBENIX ds = new DSZaduzeniBarkodoviFENBENIX();
+			Global.CompactDA.OdabirZaduzeniBarkodovi(ds.Tabela, Global.CECODENarucitelja);
+			ArrayList barkodovi = new ArrayList();
+			foreach (DSZaduzeniBarkodoviFENBENIX.TabelaRow r in ds.Tabela)
+				barkodovi.Add(r.ZBA_Barkod);
+			return barkodovi;
 		}
 
 		private void btnListaPreuzimanja_Click(object sender, System.EventArgs e)
 		{
 			frmOdabirAktivniExport frm = new frmOdabirAktivniExport();
 			frm.ShowDialog();
+			frm.Dispose();
 			if (!frm.Success) return;
 
 			// NaDatum ostaje DateTime.MinValue za aktivnu listu
@@ -238,18 +317,19 @@ namespace ZaldeRen
 
 		private void btnPreostaliBarkodovi_Click(object sender, System.EventArgs e)
 		{
-			new frmZaduzeniBarkodovi().ShowDialog();
+			using (frmZaduzeniBarkodovi frm = new frmZaduzeniBarkodovi()) frm.ShowDialog();
 		}
 
 		private void btnMaticniPodaci_Click(object sender, System.EventArgs e)
 		{
-			new frmMaticniPodaci().ShowDialog();
+			using (frmMaticniPodaci frm = new frmMaticniPodaci()) frm.ShowDialog();
 		}
 
 		private void btnOdabirKlijenta_Click(object sender, System.EventArgs e)
 		{
 			frmOdabirFENBENIXMaticniPodaci frm = new frmOdabirFENBENIXMaticniPodaci();
 			frm.ShowDialog();
+			frm.Dispose();
 			if (!frm.Success) return;
 
 			Global.WriteSetting("CECODENarucitelja", frm.SelektiraniRedak.MPO_CECODENarucitelja);
@@ -258,12 +338,33 @@ namespace ZaldeRen
 
 		private void btnKorisnici_Click(object sender, System.EventArgs e)
 		{
-			new frmSigurnost().ShowDialog();
+			using (frmSigurnost frm = new frmSigurnost()) frm.ShowDialog();
 		}
 
 		private void btnIzlaz_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
+		}
+
+		/// <summary>
+		/// Prije izlaska upozorava na neisprintane naljepnice i nezavršene pošiljke; No ostavlja program otvoren.
+		/// </summary>
+		private void frmGlavna_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			if (!Global.KoristiCompactBazu) return;
+
+			DataTable dt = new DataTable();
+			Global.CompactDA.ProvjeriNesprintaneNaljepnice(dt);
+			if (dt.Rows.Count > 0 && MessageBox.Show(Poruka.PostojeNeisprintaneNaljepnice.text + Program.Klijenti(dt.Select()), Poruka.PostojeNeisprintaneNaljepnice.caption, Poruka.PostojeNeisprintaneNaljepnice.buttons, Poruka.PostojeNeisprintaneNaljepnice.icon) == DialogResult.No)
+			{
+				e.Cancel = true;
+				return;
+			}
+
+			dt = new DataTable();
+			Global.CompactDA.ProvjeriZavrsiDan(dt);
+			if (dt.Rows.Count > 0 && MessageBox.Show(Poruka.PostojeNezavrsenePosiljke.text + Program.Klijenti(dt.Select()), Poruka.PostojeNezavrsenePosiljke.caption, Poruka.PostojeNezavrsenePosiljke.buttons, Poruka.PostojeNezavrsenePosiljke.icon) == DialogResult.No)
+				e.Cancel = true;
 		}
 
 		private string OdaberiDatoteku()

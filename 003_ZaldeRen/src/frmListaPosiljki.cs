@@ -2119,6 +2119,7 @@ namespace ZaldeRen
 				// forma se prikazuje i u taskbaru
 				printPreview.ShowInTaskbar =true;
 				printPreview.ShowDialog();
+				printPreview.Dispose();
 
 
 			}
@@ -2173,6 +2174,7 @@ namespace ZaldeRen
 
 				frmPrintPreview printPreview = new frmPrintPreview(report);
 				printPreview.ShowDialog();
+				printPreview.Dispose();
 			}
 			catch(Exception exc)
 			{
@@ -2383,6 +2385,7 @@ namespace ZaldeRen
 					this._rowExportPosiljke = frm.RowExportPosiljkeNew;
 					PopuniGrid();
 				}
+				frm.Dispose();
 			}
 		}
 
@@ -2424,6 +2427,7 @@ namespace ZaldeRen
 							_rowExportPosiljke.EPO_PrimateljAdresa = rowSelektiraniAdresar.ADR_PrimateljAdresa;
 					}
 				}
+				frm.Dispose();
 			}
 		}
 
@@ -2433,6 +2437,7 @@ namespace ZaldeRen
 			{
 				frmListaPaketa frm = new frmListaPaketa(this._rowExportPosiljke.EPO_Id, true);
 				frm.ShowDialog();
+				frm.Dispose();
 			}
 		}
 
@@ -2464,6 +2469,7 @@ namespace ZaldeRen
 						this._rowExportPosiljke.SetGradNull();
 					}
 				}
+				frm.Dispose();
 			}
 		}
 
@@ -2484,6 +2490,7 @@ namespace ZaldeRen
 					this._rowExportPosiljke.EPO_Platitelj = frm.Platitelj;
 					this._rowExportPosiljke.Platitelj = frm.PlatiteljText;
 				}
+				frm.Dispose();
 			}
 		}
 
@@ -2513,6 +2520,7 @@ namespace ZaldeRen
 			frm.PosiljkaUnesena += new EventHandler(frmUnosPosiljke_PosiljkaUnesena);
 			frm.ShowDialog();
 			frm.PosiljkaUnesena -= new EventHandler(frmUnosPosiljke_PosiljkaUnesena);
+			frm.Dispose();
 
 			PopuniGrid();
 		}
@@ -2526,6 +2534,7 @@ namespace ZaldeRen
 		{
 			frmDistributivnaListaOdabirDatuma frm = new frmDistributivnaListaOdabirDatuma();
 			frm.ShowDialog();
+			frm.Dispose();
 
 			if (frm.Success)
 			{
@@ -2580,8 +2589,7 @@ namespace ZaldeRen
 						{
 							// Datum
 							string s = string.Empty;
-							// The lowercase "hh" writes a 12-hour clock with no AM/PM marker.
-							s = "Datum: " + frm.SelektiraniRedak.Datum.ToString("dd.MM.yyyy hh:mm.ss");
+							s = "Datum: " + frm.SelektiraniRedak.Datum.ToString("dd.MM.yyyy HH:mm.ss");
 							sWriter.Write(s);
 							s = string.Empty;
 							sWriter.WriteLine();

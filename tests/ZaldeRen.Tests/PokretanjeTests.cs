@@ -31,6 +31,20 @@ namespace ZaldeRen.Tests
         }
 
         [Fact]
+        public void PokretanjeImenujeKlijentaBezBarkodova()
+        {
+            Global.CompactDA.UnosMaticniPodaci("CE001", "Ana Anić", "01 2345", 2, "Ilica 1", true, true, true, true, true, true, true);
+            Global.CompactDA.UnosMaticniPodaci("CE002", "Ivo Ivić", "01 6789", 2, "Ilica 2", true, true, true, true, true, true, true);
+            Global.CompactDA.OpenDatabaseConnection();
+            Global.CompactDA.UnosZaduzeniBarkod("HR01", "CE002");
+            Global.CompactDA.CloseDatabaseConnection();
+
+            Program.ProvjeriBarkodove();
+
+            Assert.Equal(Poruka.KlijentiBezZaduzenihBarkodova.text + "(CE001) Ana Anić\n", Assert.Single(Poruke));
+        }
+
+        [Fact]
         public void NedostajuciConfigSeVracaIzPredloska()
         {
             string config = Path.Combine(Mapa, "ZaldeRen.exe.config");

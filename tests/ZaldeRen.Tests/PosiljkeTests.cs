@@ -179,6 +179,17 @@ namespace ZaldeRen.Tests
         }
 
         [Fact]
+        public void DistribucijskaLista_PrazanOdabirTraziZapis()
+        {
+            frmDistributivnaListaOdabirDatuma odabir = Prikazi(new frmDistributivnaListaOdabirDatuma());
+
+            Klik(odabir, "btnOK");
+
+            Assert.Equal(Poruka.NijeOdabranZapis.text, Assert.Single(Poruke));
+            Assert.False(odabir.Success);
+        }
+
+        [Fact]
         public void DistribucijskaLista_CsvSePiseIznova()
         {
             int id = Posiljka("Prva", 2);
@@ -199,11 +210,57 @@ namespace ZaldeRen.Tests
             Klik(lista, "btnExportDistribucijskeListe");
 
             Assert.Equal(string.Format(Poruka.PodaciExportirani.text, csv), Poruke.Last());
-            Assert.Equal(new[] { "Datum: 06.05.2024 02:30.15", "", "Pošiljke preuzete od klijenta: (CE001) Ana Anić", "",
+            Assert.Equal(new[] { "Datum: 06.05.2024 14:30.15", "", "Pošiljke preuzete od klijenta: (CE001) Ana Anić", "",
                 "Firma;Kontakt osoba;Telefon;Adresa;Poštanski broj;Grad;Usluge;Polje kupca A;Polje kupca B;Polje kupca C;Barkod;Težina paketa;",
                 "Prva;Kontakt Prva;021 555;Riva 1;21000;Split;POVRATNICA ;A1;;;HR01;1.500;",
                 "Prva;Kontakt Prva;021 555;Riva 1;21000;Split;POVRATNICA ;A1;;;HR02;1.500;",
                 "", "Broj narudžbi: 1", "Broj paketa: 2", "Br. cargo dokumenta: 0", "Br. povrat dokumenta: 1" }, File.ReadAllLines(csv));
+        }
+
+        [Fact]
+        public void ImportBarkodova_PreskaceTudjeIDupleBarkodove()
+        {
+            Global.CompactDA.UnosMaticniPodaci("CE002", "Ivo Ivić", "01 6789", 1, "Ilica 2", true, true, true, true, true, true, true);
+            Global.CompactDA.OpenDatabaseConnection();
+            Global.CompactDA.UnosZaduzeniBarkod("HR09", "CE002");
+            Global.CompactDA.CloseDatabaseConnection();
+            string datoteka = Path.Combine(Mapa, "barkodovi.txt");
+            File.WriteAllLines(datoteka, new[] { "HR04", "", " HR09 ", "HR05  " });
+            OdgovorNaPoruku = DialogResult.OK;
+            Odgovori = f => f.GetType().Name == "DialogForm" ? () =>
+            {
+                // the file chosen in the dialog's own folder view, as a click on it does
+                object dlg = Polje<object>(f, "owner");
+                typeof(FileDialog).GetMethod("SetFileAndDirectory", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { datoteka });
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg)).PerformClick();
+            } : (Action)null;
+            frmGlavna glavna = Prikazi(new frmGlavna());
+
+            Klik(glavna, "btnImportBarkodova");
+            _modalne.Clear();
+            Klik(glavna, "btnImportBarkodova");
+
+            Assert.Equal(new[] { Poruka.ZaduzeniBarkodoviNaPogresnogKlijenta.text + "HR09",
+                Poruka.GreskaPriImportu_ImportBarkodova.text, Poruka.ZaduzeniBarkodoviNaPogresnogKlijenta.text + "HR09" }, Poruke);
+            Assert.Equal(new[] { "HR01 CE001", "HR02 CE001", "HR03 CE001", "HR04 CE001", "HR05 CE001", "HR09 CE002" },
+                Upit("SELECT ZBA_Barkod, ZBA_CECODE FROM OP_ZaduzeniBarkodovi ORDER BY ZBA_Barkod").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+        }
+
+        [Fact]
+        public void Izlaz_PitaZaNeisprintaneINezavrsene()
+        {
+            Posiljka("Prva", 1);
+            frmGlavna glavna = Prikazi(new frmGlavna());
+
+            OdgovorNaPoruku = DialogResult.No;
+            Klik(glavna, "btnIzlaz");
+            Assert.True(glavna.Visible);
+            OdgovorNaPoruku = DialogResult.Yes;
+            glavna.Close();
+
+            Assert.False(glavna.Visible);
+            Assert.Equal(new[] { Poruka.PostojeNeisprintaneNaljepnice.text + "(CE001) Ana Anić\n", Poruka.PostojeNeisprintaneNaljepnice.text + "(CE001) Ana Anić\n",
+                Poruka.PostojeNezavrsenePosiljke.text + "(CE001) Ana Anić\n" }, Poruke);
         }
     }
 }
