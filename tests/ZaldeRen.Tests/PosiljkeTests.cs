@@ -237,7 +237,6 @@ namespace ZaldeRen.Tests
             frmGlavna glavna = Prikazi(new frmGlavna());
 
             Klik(glavna, "btnImportBarkodova");
-            _modalne.Clear();
             Klik(glavna, "btnImportBarkodova");
 
             Assert.Equal(new[] { Poruka.ZaduzeniBarkodoviNaPogresnogKlijenta.text + "HR09",
