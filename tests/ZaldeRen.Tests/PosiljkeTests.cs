@@ -70,6 +70,16 @@ namespace ZaldeRen.Tests
             return id;
         }
 
+        // Presses Open/Save in Mono's file dialog form f, with the file chosen in its own folder
+        // view first (as a click on it does) unless datoteka is null
+        static void PotvrdiDatoteku(Form f, string datoteka)
+        {
+            object dlg = Polje<object>(f, "owner");
+            if (datoteka != null)
+                typeof(FileDialog).GetMethod("SetFileAndDirectory", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { datoteka });
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg)).PerformClick();
+        }
+
         static int Broj(string sql)
         {
             return Convert.ToInt32(Upit(sql).Rows[0][0]);
@@ -202,8 +212,7 @@ namespace ZaldeRen.Tests
             {
                 ((frmDistributivnaListaOdabirDatuma)f).radSpremanjeIzvjestaja.Checked = true;
                 Klik(f, "btnOK");
-            } : f.Text == "Gdje želite spremiti datoteku?" ? () =>
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Polje<object>(f, "owner"))).PerformClick()
+            } : f.Text == "Gdje želite spremiti datoteku?" ? () => PotvrdiDatoteku(f, null)
             : (Action)null;
             frmListaPosiljki lista = Prikazi(new frmListaPosiljki());
 
@@ -227,13 +236,7 @@ namespace ZaldeRen.Tests
             string datoteka = Path.Combine(Mapa, "barkodovi.txt");
             File.WriteAllLines(datoteka, new[] { "HR04", "", " HR09 ", "HR05  " });
             OdgovorNaPoruku = DialogResult.OK;
-            Odgovori = f => f.GetType().Name == "DialogForm" ? () =>
-            {
-                // the file chosen in the dialog's own folder view, as a click on it does
-                object dlg = Polje<object>(f, "owner");
-                typeof(FileDialog).GetMethod("SetFileAndDirectory", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { datoteka });
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg)).PerformClick();
-            } : (Action)null;
+            Odgovori = f => f.GetType().Name == "DialogForm" ? () => PotvrdiDatoteku(f, datoteka) : (Action)null;
             frmGlavna glavna = Prikazi(new frmGlavna());
 
             Klik(glavna, "btnImportBarkodova");
