@@ -2259,9 +2259,12 @@ namespace ZaldeRen
 				else
 				{
 					MessageBox.Show(Poruka.UmetniteNaljepnice.text, Poruka.UmetniteNaljepnice.caption, Poruka.UmetniteNaljepnice.buttons, Poruka.UmetniteNaljepnice.icon);
+					BO.DSReportNaljepnicePaketa dsIspis = NaljepniceOdPozicije(ds);
+					if (dsIspis == null)
+						return;
 				
 					ZaldeRen.Reports.crNaljepnicePaketa4 report = new ZaldeRen.Reports.crNaljepnicePaketa4();
-					report.SetDataSource(ds);
+					report.SetDataSource(dsIspis);
 
 					report.SetParameterValue("PosiljateljNaziv", Global.KontaktOsobaNarucitelja);
 					report.SetParameterValue("PosiljateljAdresa", Global.NaruciteljAdresa);
@@ -2807,6 +2810,26 @@ namespace ZaldeRen
 		}
 
 		/// <summary>
+		/// Asks on which of the sheet's four labels the print starts. The report gets a copy of ds
+		/// with an empty row for each place before it, so those places stay blank and the print
+		/// dates are set on the real rows alone. Null when the user cancels.
+		/// </summary>
+		private BO.DSReportNaljepnicePaketa NaljepniceOdPozicije(BO.DSReportNaljepnicePaketa ds)
+		{
+			frmRazmjestajNaPapiru frm = new frmRazmjestajNaPapiru();
+			frm.ShowDialog();
+			BO.DSReportNaljepnicePaketa dsIspis = null;
+			if (frm.Success)
+			{
+				dsIspis = (BO.DSReportNaljepnicePaketa) ds.Copy();
+				for (int i = 1; i < frm.Pozicija; i++)
+					dsIspis.Tabela.Rows.InsertAt(dsIspis.Tabela.NewRow(), 0);
+			}
+			frm.Dispose();
+			return dsIspis;
+		}
+
+		/// <summary>
 		/// Print selected records
 		/// </summary>
 		private void btnPrintajSelektirane_Click(object sender, System.EventArgs e)
@@ -2893,9 +2916,12 @@ namespace ZaldeRen
 				else
 				{
 					MessageBox.Show(Poruka.UmetniteNaljepnice.text, Poruka.UmetniteNaljepnice.caption, Poruka.UmetniteNaljepnice.buttons, Poruka.UmetniteNaljepnice.icon);
+					BO.DSReportNaljepnicePaketa dsIspis = NaljepniceOdPozicije(ds);
+					if (dsIspis == null)
+						return;
 				
 					ZaldeRen.Reports.crNaljepnicePaketa4 report = new ZaldeRen.Reports.crNaljepnicePaketa4();
-					report.SetDataSource(ds);
+					report.SetDataSource(dsIspis);
 
 					report.SetParameterValue("PosiljateljNaziv", Global.KontaktOsobaNarucitelja);
 					report.SetParameterValue("PosiljateljAdresa", Global.NaruciteljAdresa);

@@ -80,6 +80,17 @@ namespace ZaldeRen.Tests
             ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg)).PerformClick();
         }
 
+        // Answers the sheet's start position with pozicija, or presses Odustani where it is null
+        static Func<Form, Action> NaPapiru(string pozicija)
+        {
+            return f => f is frmRazmjestajNaPapiru ? () =>
+            {
+                if (pozicija != null)
+                    Upisi(f, "txtPozicija", pozicija);
+                Klik(f, pozicija != null ? "btnOK" : "btnOdustani");
+            } : (Action)null;
+        }
+
         static int Broj(string sql)
         {
             return Convert.ToInt32(Upit(sql).Rows[0][0]);
@@ -148,6 +159,7 @@ namespace ZaldeRen.Tests
         public void IspisNaljepnica_JedanRedakPoBarkoduIDatumIspisa()
         {
             int id = Posiljka("Prva", 2);
+            Odgovori = NaPapiru("1");
             frmListaPosiljki lista = Prikazi(new frmListaPosiljki());
 
             Klik(lista, "btnIspisNaljepnica");
@@ -162,10 +174,30 @@ namespace ZaldeRen.Tests
         }
 
         [Fact]
+        public void IspisNaPapiru_PraznaMjestaPrijeNaljepnicaIOdustani()
+        {
+            int prva = Posiljka("Prva", 2), druga = Posiljka("Druga", 1);
+            frmListaPosiljki lista = Prikazi(new frmListaPosiljki());
+
+            Odgovori = NaPapiru(null);
+            Klik(lista, "btnIspisNaljepnica");
+            Assert.False(File.Exists("crNaljepnicePaketa4.txt"));
+            Assert.Equal(0, Broj("SELECT COUNT(*) FROM ZA_ExportPosiljke WHERE EPO_DatumPrintanja IS NOT NULL"));
+
+            Odgovori = NaPapiru("3");
+            Klik(lista, "btnIspisNaljepnica");
+
+            Assert.Equal(new[] { "", "", prva + "", prva + "", druga + "" },
+                File.ReadAllLines("crNaljepnicePaketa4.txt").Where(l => l.Contains("\t")).Select(l => l.Split('\t')[0]));
+            Assert.Equal(2, Broj("SELECT COUNT(*) FROM ZA_ExportPosiljke WHERE EPO_DatumPrintanja IS NOT NULL"));
+        }
+
+        [Fact]
         public void ZavrsiDan_IspisujeNaljepnicePiseTrexIPamtiDatum()
         {
             int prva = Posiljka("Prva", 2), druga = Posiljka("Druga", 1);
             Global.CompactDA.IzmjenaExportPosiljka_DatumPrintanja(prva, DateTime.Now);
+            Odgovori = NaPapiru("1");
             frmListaPosiljki lista = Prikazi(new frmListaPosiljki());
 
             Klik(lista, "btnZavrsiDan");
