@@ -258,7 +258,7 @@ namespace ZaldeRen
                     // above zero, so a string that starts with the instance name is left
                     // unchanged.
                     int iPozicijaInstance = ConnectionStringData.IndexOf("SQLEXPRESS_FENBENIX");
-                    if (iPozicijaInstance > 0)
+                    if (iPozicijaInstance > 0 && ConnectionStringData[iPozicijaInstance - 1] != '\\')
                         ConnectionStringData = ConnectionStringData.Insert(iPozicijaInstance, SystemInformation.ComputerName + @"\");
                 }
 
