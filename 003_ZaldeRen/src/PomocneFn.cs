@@ -226,9 +226,9 @@ namespace ZaldeRen
 		{
 			try
 			{
-				// This is an unboxing cast and not a conversion, so a boxed long, short, decimal
-				// or string gives 0 instead of a converted value.
-				int rezultat = (int)number;
+				// This is a conversion, so a boxed long, short, decimal or numeric string is
+				// converted; a value that cannot be converted gives 0.
+				int rezultat = Convert.ToInt32(number);
 				return rezultat;
 			}
 			catch(Exception)
@@ -246,8 +246,8 @@ namespace ZaldeRen
 		{
 			try
 			{
-				// Only a boxed decimal unboxes; a boxed double or int gives 0m.
-				decimal rezultat = (decimal)number;
+				// A boxed decimal, double, int or numeric string is converted; otherwise 0m.
+				decimal rezultat = Convert.ToDecimal(number);
 				return rezultat;
 			}
 			catch(Exception)
@@ -347,9 +347,16 @@ namespace ZaldeRen
 			}
 			// Clear then Merge keeps the same DataSet instance, so other bindings to it stay
 			// valid.
+			int prethodniId = 0;
+			if ( cbo.SelectedIndex != -1 ) { prethodniId = System.Convert.ToInt32(cbo.SelectedValue.ToString()); }
 			ds.Clear();
 			ds.Merge(ds_pom);
 			NapuniComboBox(cbo, ds.Tables[0], inicijaliziraj, valueMember, displayMember, sortString);
+			if ( !inicijaliziraj )
+			{
+				if ( prethodniId < 1 ) { cbo.SelectedIndex = -1; }
+				else { cbo.SelectedValue = prethodniId; }
+			}
 		}
 
 
@@ -530,9 +537,8 @@ namespace ZaldeRen
 			{ 
 				if ( txb.Text != "" )
 				{
-					// Parsing uses the current culture while formatting below uses nfi, so the two
-					// can disagree on separators.
-					decimal temp = decimal.Parse(txb.Text.ToString());
+					// Parsing and formatting below both use nfi, so the two agree on separators.
+					decimal temp = decimal.Parse(txb.Text.ToString(), nfi);
 					if ( pozitivan && temp < 0 ) 
 					{ 
 						MessageBox.Show(Poruka.PodatakIzvanRaspona.text + nazivPolja,
