@@ -356,6 +356,13 @@ namespace ZaldeRen
 				}
 			}
 
+			if(_dsNaziv.Tables[0].Rows.Count == 0)
+			{
+				MessageBox.Show(Poruka.ImportAdresar5.text, Poruka.ImportAdresar5.caption, 	Poruka.ImportAdresar5.buttons, Poruka.ImportAdresar5.icon);
+				this.Close();
+				return;
+			}
+
 			NapuniComboBoxove();
 			// The default mapping puts firm, address, city, postal code, contact and phone in
 			// columns 0..5 in that order. The length check above guarantees at least six entries
