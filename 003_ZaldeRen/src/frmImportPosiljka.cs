@@ -771,6 +771,16 @@ namespace ZaldeRen
 				if (sr != null) ((IDisposable)sr).Dispose();
 			}
 
+			if (_dsFirmaPrimatelja.Tables[0].Rows.Count == 0)
+			{
+				MessageBox.Show(Poruka.ImportAdresar6.text, 
+					Poruka.ImportAdresar6.caption, 
+					Poruka.ImportAdresar6.buttons, 
+					Poruka.ImportAdresar6.icon);
+				this.Close();
+				return;
+			}
+
 			NapuniComboBoxove();
 
 			// The defaults assume the file's column order matches the form order, starting with
