@@ -975,7 +975,7 @@ namespace ZaldeRen
 				noviFilter = noviFilter + " AND (EPO_TelefonPrimatelja LIKE '%" + telefonPrimatelja + "%')";
 
 			if ((datumUnosaOd != null) && (datumUnosaOd != string.Empty) && (datumUnosaDo != null) && (datumUnosaDo != string.Empty))
-				noviFilter = noviFilter + " AND ('#" + datumUnosaOd + "#' < EPO_DatumUnosa AND EPO_DatumUnosa < '#" + datumUnosaDo + "#')";
+				noviFilter = noviFilter + " AND (#" + datumUnosaOd + "# < EPO_DatumUnosa AND EPO_DatumUnosa < #" + datumUnosaDo + "#)";
 
 			if ((userunio != null) && (userunio != string.Empty))
 				noviFilter = noviFilter + " AND (EPO_UserUnio LIKE '%" + userunio + "%')";
