@@ -133,7 +133,8 @@ namespace ZaldeRen
 				}
 			}
  			PomocneFn.NapuniComboBox(cboGradovi,_dsGradovi.Tabela,true,"CGR_Id","CGR_Naziv","CGR_Naziv ASC");
-			cboGradovi.SelectedValue=_dsGradovi.Tabela.Rows[0][0];
+			if(_dsGradovi.Tabela.Rows.Count>0)
+				cboGradovi.SelectedValue=_dsGradovi.Tabela.Rows[0][0];
 		}
 
 		/// <summary>
@@ -669,10 +670,10 @@ namespace ZaldeRen
 				txtAdresaNarucitelja.Text="";
 
 			// The city is selected by its display name. With no city on the row, the first row of
-			// the cities table is selected.
+			// the cities table, if it has any, is selected.
 			if(_rowMaticniPodaci!=null && !_rowMaticniPodaci.IsCGR_NazivNull())
 				cboGradovi.Text=_rowMaticniPodaci.CGR_Naziv.ToString();
-			else
+			else if(_dsGradovi.Tabela.Rows.Count>0)
 				cboGradovi.SelectedValue=_dsGradovi.Tabela.Rows[0][0];
  			if(_rowMaticniPodaci!=null && !_rowMaticniPodaci.IsCGR_HPBrojNull())
 				txtHPBroj.Text=_rowMaticniPodaci.CGR_HPBroj.ToString();
@@ -753,6 +754,7 @@ namespace ZaldeRen
 					catch(Exception Ex)
 					{
 						MessageBox.Show(Ex.Message);
+						return;
 					}
 				}
 			}
@@ -785,6 +787,7 @@ namespace ZaldeRen
 					catch(Exception Ex)
 					{
 						MessageBox.Show(Ex.Message);
+						return;
 					}
 				}
 			}
