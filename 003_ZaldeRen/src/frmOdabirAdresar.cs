@@ -581,9 +581,11 @@ namespace ZaldeRen {
                 }
             }
 
-            // Reloading drops the deleted row, but SelektiraniAdresar still refers to the old row
-            // object until the cursor moves again.
+            // Reloading drops the deleted row, so SelektiraniAdresar is cleared and then set again
+            // from the row under the cursor, if the list still has one.
+            SelektiraniAdresar = null;
             PopuniGrid();
+            grdGrid_CurrentCellChanged(null, null);
 		}
 
 		/// <summary>
