@@ -338,11 +338,6 @@ namespace ZaldeRen
 
 		private void FiltrirajListu2()
         {			
-			// An empty filter box returns without touching RowFilter, so the last filter stays
-			// applied after the text is cleared.
-			if (txtFilter.Text == null || txtFilter.Text == String.Empty)
-				return;
-			
 			CultureInfo rs_RS = new CultureInfo("en-US", true);
 			char[] whitespace = new char[] {' '};
 			string[] dijelovi = txtFilter.Text.Split(whitespace, StringSplitOptions.RemoveEmptyEntries);
