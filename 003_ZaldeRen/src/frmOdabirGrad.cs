@@ -155,10 +155,6 @@ namespace ZaldeRen
 
 		private void FiltrirajListu2()
 		{
-			// An empty filter returns before touching RowFilter, so clearing the box leaves the
-			// last filter in place rather than showing the whole list.
-			if (txtFilter.Text==null || txtFilter.Text==string.Empty) return;
-
 			CultureInfo culture=new CultureInfo("en-US", true);
 
 			char[] separators =new char[]{' '};
@@ -181,7 +177,7 @@ namespace ZaldeRen
 			}
 
 			// Strips the leading " AND " (five characters) that the loop puts before the first
-			// clause.
+			// clause; with no words the filter stays empty and the whole list is shown.
 			if (rowFilter.Length>5)
 				rowFilter=rowFilter.Substring(5);
 
