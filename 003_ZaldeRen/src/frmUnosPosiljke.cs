@@ -137,9 +137,9 @@ namespace ZaldeRen
                 }
             }
 
-            // Rows[0] throws when the shipment has no assigned barcodes, because the table is
-            // empty. Then the form is never created.
-            BO.DSZaduzeniBarkodoviFENBENIX.TabelaRow rowZaduzeniBarkodovi = (BO.DSZaduzeniBarkodoviFENBENIX.TabelaRow)_dsZaduzeniBarkodovi.Tabela.Rows[0];
+            // When the shipment has no assigned barcodes the table is empty, and the weight
+            // keeps its default.
+            BO.DSZaduzeniBarkodoviFENBENIX.TabelaRow rowZaduzeniBarkodovi = _dsZaduzeniBarkodovi.Tabela.Rows.Count > 0 ? (BO.DSZaduzeniBarkodoviFENBENIX.TabelaRow)_dsZaduzeniBarkodovi.Tabela.Rows[0] : null;
             if (rowZaduzeniBarkodovi != null && !rowZaduzeniBarkodovi.IsZBA_TezinaNull())
             {
                 txtTezinaPaketa.Text = rowZaduzeniBarkodovi.ZBA_Tezina.ToString("0.00");
@@ -1647,7 +1647,7 @@ namespace ZaldeRen
                     }
 
                     // SelektiraniGrad is set only when the town id is found, and otherwise it
-                    // keeps its earlier value. The allowed services are not recalculated here.
+                    // keeps its earlier value. The allowed services are recalculated when it is set.
                     BO.DSGradovi2.TabelaRow[] dataRowsGrad = (BO.DSGradovi2.TabelaRow[])
                             _dsGradovi.Tabela.Select(
                             "CGR_Id = " + GradId);
@@ -1655,6 +1655,7 @@ namespace ZaldeRen
                     if (dataRowsGrad.Length > 0)
                     {
                         SelektiraniGrad = (BO.DSGradovi2.TabelaRow)dataRowsGrad[0];
+                        PostaviDopusteneUsluge();
                     }
 
                     if (!row.IsGradNull())
