@@ -532,7 +532,8 @@ namespace DataAccess
 				_Status.Status = (int)parameter2.Value;				
 
 				//id novoupisanog sloga
-				retValue = (int)retval.Value;
+				if (retval.Value != System.DBNull.Value)
+					retValue = (int)retval.Value;
 				
 				return retValue;				
 			}
@@ -598,7 +599,10 @@ namespace DataAccess
 				_Status.Status = (int)parameter2.Value;
 				// A non-zero master status stops before any item is touched.
 				if ((int)parameter2.Value != 0) 
-					throw new Exception();
+				{
+					tran.Rollback();
+					return;
+				}
 
 
 				// Column 1 of the item table is assumed to be the foreign key to the master. Rows
@@ -693,9 +697,13 @@ namespace DataAccess
 				_Status.Status = (int)parameter2.Value;
 				// The id is read before the status check, so a status failure can still leave a
 				// value in retValue for the return below.
-				retValue = (int)retval.Value;
+				if (retval.Value != System.DBNull.Value)
+					retValue = (int)retval.Value;
 				if ((int)parameter2.Value != 0) 
-					throw new Exception();
+				{
+					tran.Rollback();
+					return retValue;
+				}
 
 				// Each live item row gets the new master id in column 1 before its insert. Without
 				// this the item procedures would receive the client-side key.
@@ -3028,7 +3036,7 @@ namespace DataAccess
             parV1.Value = boja;
 
             parV1 = myCommand.Parameters.Add("@Hitnost", SqlDbType.Int, 4);
-            if(hitnost == -1) parV1.Value = null; else parV1.Value = hitnost;
+            if(hitnost == -1) parV1.Value = System.DBNull.Value; else parV1.Value = hitnost;
 
             SqlParameter parameter2 = myCommand.Parameters.Add("@status", SqlDbType.TinyInt);
             parameter2.Direction = System.Data.ParameterDirection.ReturnValue;
