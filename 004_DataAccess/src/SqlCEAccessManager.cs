@@ -255,6 +255,8 @@ namespace DataAccess
                                                         " MPO_NaruciteljAdresa = @MPO_NaruciteljAdresa, " +
                                                         " MPO_UslugaVDD = @MPO_UslugaVDD, MPO_UslugaFC = @MPO_UslugaFC, " +
                                                         " MPO_UslugaSubota = @MPO_UslugaSubota, " +
+                                                        " MPO_UslugaPovratnica = @MPO_UslugaPovratnica, " +
+                                                        " MPO_UslugaOtkupnina = @MPO_UslugaOtkupnina, " +
                                                         " MPO_UslugaCargo = @MPO_UslugaCargo, " +
                                                         " MPO_UslugaCarina = @MPO_UslugaCarina " +
                             " WHERE MPO_CECODENarucitelja = @MPO_CECODENarucitelja";
@@ -691,7 +693,7 @@ namespace DataAccess
             cmd.Parameters.Add(new SqlCeParameter("@EPO_KontaktOsobaPrimatelja", SqlDbType.NVarChar)).Value = KontaktOsobaPrimatelja;
             cmd.Parameters.Add(new SqlCeParameter("@EPO_FirmaPrimatelja", SqlDbType.NVarChar)).Value = FirmaPrimatelja;
             String t = TelefonPrimatelja;
-            if(t.Length>25)
+            if(t != null && t.Length>25)
             {
                 t = TelefonPrimatelja.Substring(0,25);
             }
@@ -1075,7 +1077,7 @@ namespace DataAccess
                 {
                     firmaPrimatelja = FirmaPrimatelja[i].Replace("'", " ").Replace("\\", " ").Substring(0, 100);
                 }
-                String telPrimatelja = TelefonPrimatelja[i].Replace("'", " ").Replace("\\", " ");
+                String telPrimatelja = TelefonPrimatelja[i] != null ? TelefonPrimatelja[i].Replace("'", " ").Replace("\\", " ") : "";
                 if (telPrimatelja.Length > 25)
                 {
                     telPrimatelja = TelefonPrimatelja[i].Replace("'", " ").Replace("\\", " ").Substring(0, 25);
