@@ -50,7 +50,8 @@ namespace ZaldeRen.Tests
         {
             string kratka = Datoteka("kratka.txt", "Firma;Adresa;Mjesto;Broj;Kontakt", "A;B;Zagreb;10000;K");
             Prikazi(new frmImportAdresar(kratka));
-            Assert.Equal(Poruka.ImportAdresar5.text, Assert.Single(Poruke));
+            Prikazi(new frmImportAdresar(Datoteka("prazna.txt")));
+            Assert.Equal(new[] { Poruka.ImportAdresar5.text, Poruka.ImportAdresar5.text }, Poruke);
 
             string put = Datoteka("adrese.txt", "Firma;Adresa;Mjesto;Broj;Kontakt;Telefon",
                 "Alfa d.o.o.;Ilica 10;Zagreb;10000;Ana Alfić;01 111",
@@ -67,16 +68,20 @@ namespace ZaldeRen.Tests
             Assert.Equal(Poruka.ImportAdresar4.text, Poruke.Last());
             Assert.Empty(Stupac("SELECT ADR_Id FROM OP_Adresar"));
 
-            // a filter that left no city, then the third of 20000 Dubrovnik, 21000 Split, 23000 Zadar
+            // a filter that left no city, cleared, then the third of 20000 Dubrovnik, 21000 Split, 23000 Zadar
+            int gradovaBezFiltra = 0;
             Odgovor = f =>
             {
                 Upisi(f, "txtFilter", "x");
+                Upisi(f, "txtFilter", "");
+                gradovaBezFiltra = Polje<DataGrid>(f, "grdGrid").BindingContext[Polje<BO.DSGradovi2>(f, "_dsGradovi").Tabela.DefaultView].Count;
                 Upisi(f, "txtFilter", "2");
                 Redak(f, 2, 0);
                 Klik(f, "btnOK");
                 return true;
             };
             Pozovi(pregled, "grdGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 2));
+            Assert.Equal(8, gradovaBezFiltra);
             Klik(pregled, "btnOK");
             Assert.Equal(Poruka.PodaciImportirani.text, Poruke.Last());
             Assert.Equal(new[] { "Alfa d.o.o. 1 Ana Alfić", "Beta 2 Bero Betić", "Gama 5 Goran Gamić" },
@@ -86,7 +91,10 @@ namespace ZaldeRen.Tests
             frmOdabirAdresar adresar = Prikazi(new frmOdabirAdresar());
             Upisi(adresar, "txtFGrad", "Split");
             Redak(adresar, 0, 1);
+            int poruka = Poruke.Count;
             Klik(adresar, "btnObrisi");
+            Klik(adresar, "btnObrisi");
+            Assert.Equal(new[] { Poruka.PotvrdaZaBrisanje.text }, Poruke.Skip(poruka));
             Upisi(adresar, "txtFGrad", "");
             Assert.Equal(new[] { "Alfa d.o.o.", "Gama" }, Stupac("SELECT ADR_FirmaPrimatelja FROM OP_Adresar ORDER BY ADR_Id"));
             Upisi(adresar, "txtFFirmaPrimatelja", "x");
@@ -100,6 +108,8 @@ namespace ZaldeRen.Tests
             // The entry form's picker: word filter, pick, delete of the selected rows
             frmOdabirAdresar2 odabir = Prikazi(new frmOdabirAdresar2());
             Upisi(odabir, "txtFilter", "x");
+            Upisi(odabir, "txtFilter", "");
+            Assert.Equal(2, odabir.BindingContext[Polje<BO.DSAdresar>(odabir, "_dsAdresar").Tabela.DefaultView].Count);
             Upisi(odabir, "txtFilter", "0");
             Redak(odabir, 1, 0);
             Klik(odabir, "btnOK");
@@ -127,6 +137,8 @@ namespace ZaldeRen.Tests
             BO.DSDopustenaKombinacijaUsluga kombinacije = new BO.DSDopustenaKombinacijaUsluga();
             Global.CompactDA.OdabirDopustenaKombinacijaUsluga(kombinacije.Tabela);
 
+            Prikazi(new frmImportPosiljka(Datoteka("prazna.txt")));
+            Assert.Equal(Poruka.ImportAdresar6.text, Assert.Single(Poruke));
             for (int i = 0; i < 2; i++)
             {
                 frmImportPosiljka s = Prikazi(new frmImportPosiljka(put));

@@ -154,10 +154,10 @@ namespace ZaldeRen.Tests
 
             _da.UnosMaticniPodaci("CE001", "Pero Perić", "01 111 222", 1, "Ilica 5", true, false, false, true, false, false, false);
             Assert.Equal("Zagreb", Tablica(_da.OdabirMaticniPodaci).Rows[0]["CGR_Naziv"]);
-            _da.IzmjenaMaticniPodaci2("CE001", "Pero Perić", "01 111 222", 3, "Korzo 1", true, true, false, true, false, false, false);
+            _da.IzmjenaMaticniPodaci2("CE001", "Pero Perić", "01 111 222", 3, "Korzo 1", true, true, false, false, true, false, false);
             DataRow r = Tablica(_da.OdabirMaticniPodaci).Rows[0];
             Assert.Equal("Rijeka", r["CGR_Naziv"]);
-            Assert.Equal(true, r["MPO_UslugaFC"]);
+            Assert.Equal(new object[] { true, false, true }, new[] { r["MPO_UslugaFC"], r["MPO_UslugaPovratnica"], r["MPO_UslugaOtkupnina"] });
             _da.BrisiMaticniPodaci("CE001");
             Assert.Equal(0, Tablica(_da.OdabirMaticniPodaci).Rows.Count);
 
