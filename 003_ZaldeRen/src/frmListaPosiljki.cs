@@ -1586,6 +1586,7 @@ namespace ZaldeRen
 							catch (Exception exc)
 							{
 								MessageBox.Show(exc.Message);
+								return false;
 							}
 
 
