@@ -1,5 +1,5 @@
 // Stand-in for System.Data.SqlServerCe (SQL Server Compact), which Mono cannot run. It hands the
-// work to SQLite through Mono.Data.Sqlite and has only the members 004_DataAccess's
+// work to SQLite through Mono.Data.Sqlite and has only the members DataAccess's
 // SqlCEAccessManager uses. It behaves as SQL Compact does toward that code: a missing database file
 // is not created, SQLite's errors arrive as SqlCeException, COUNT/MAX come back as Int32, and the
 // T-SQL the code sends is bridged to SQLite here, the SQL itself staying as written.

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ZaldeRen.Tests
 {
-    // The typed DataSets of 002_BO filled through SqlCEAccessManager and read the way the forms read them.
+    // The typed DataSets of BO filled through SqlCEAccessManager and read the way the forms read them.
     public class TipiziraniDataSetoviTests : IDisposable
     {
         readonly string _mapa = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
