@@ -385,19 +385,19 @@ namespace ZaldeRen
         /// Turns the status of the last DA call into OK or Cancel and shows the matching message to
         /// the user.
         /// </summary>
-        public static pp ProvjeriStatus()
+        public static IshodPoziva ProvjeriStatus()
         {
             StatusHeader status = _statusPoziva;
 
             switch (status.Status)
             {
                 case StatusHeader.PocetnoStanje:
-                    return pp.OK;
+                    return IshodPoziva.OK;
                 // After a failed update the user is asked to log in again, but the result is still
                 // Cancel, so the caller has to repeat the action.
                 case StatusHeader.NijeUspjesnoAzuriran:
                     PrijaviDjelatnika(Color.WhiteSmoke, Color.LightSteelBlue);
-                    return pp.Cancel;
+                    return IshodPoziva.Cancel;
                 case StatusHeader.Pogreska:
                     // An error that comes without text is shown with the general database error
                     // message.
@@ -405,25 +405,25 @@ namespace ZaldeRen
                         status.Poruka = Poruka.PogreskaSBazom.text;
 
                     frmGreska.Show(status.Poruka, status.ExceptionMessage);
-                    return pp.Cancel;
+                    return IshodPoziva.Cancel;
                 case StatusHeader.NePostoji:
                     MessageBox.Show(Poruka.PodatakNePostoji.text, Poruka.PodatakNePostoji.caption, Poruka.PodatakNePostoji.buttons, Poruka.PodatakNePostoji.icon);
-                    return pp.Cancel;
+                    return IshodPoziva.Cancel;
                 case StatusHeader.BarkodZauzet:
                     MessageBox.Show(Poruka.BarkodZauzet.text, Poruka.BarkodZauzet.caption, Poruka.BarkodZauzet.buttons, Poruka.BarkodZauzet.icon);
-                    return pp.Cancel;
+                    return IshodPoziva.Cancel;
                 case StatusHeader.KorisnikPostoji:
                     MessageBox.Show(Poruka.KorisnikPostoji.text, Poruka.KorisnikPostoji.caption, Poruka.KorisnikPostoji.buttons, Poruka.KorisnikPostoji.icon);
-                    return pp.Cancel;
+                    return IshodPoziva.Cancel;
                 case StatusHeader.NeuspjesnaPrijava:
                     MessageBox.Show(Poruka.NeuspjesnaPrijava.text, Poruka.NeuspjesnaPrijava.caption, Poruka.NeuspjesnaPrijava.buttons, Poruka.NeuspjesnaPrijava.icon);
-                    return pp.Cancel;
+                    return IshodPoziva.Cancel;
                 case StatusHeader.MaticniPodatakPostoji:
                     MessageBox.Show(Poruka.MaticniPodatakPostoji.text, Poruka.MaticniPodatakPostoji.caption, Poruka.MaticniPodatakPostoji.buttons, Poruka.MaticniPodatakPostoji.icon);
-                    return pp.Cancel;
+                    return IshodPoziva.Cancel;
                 // Any status not listed here counts as success.
                 default:
-                    return pp.OK;
+                    return IshodPoziva.OK;
             }
         }
 
@@ -438,7 +438,7 @@ namespace ZaldeRen
             if (!KoristiCompactBazu)
             {
                 DA.OdabirDataset(ds.Tabela, "spce_OdabirMaticniPodaci");
-                if (ProvjeriStatus() == pp.Cancel)
+                if (ProvjeriStatus() == IshodPoziva.Cancel)
                     return null;
             }
             else

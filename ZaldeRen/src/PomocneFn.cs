@@ -330,7 +330,7 @@ namespace ZaldeRen
 
 			Cursor.Current = Cursors.Default;
 			// On Cancel the existing data and the combo stay as they were.
-			if(Global.ProvjeriStatus() == pp.Cancel)
+			if(Global.ProvjeriStatus() == IshodPoziva.Cancel)
 			{
 				return;
 			}

@@ -198,7 +198,7 @@ namespace ZaldeRen
 
                 Global.DA.OdabirDataset(ds.Tabela, "spce_OdabirDistributivnaListaDatumExporta", lstParametri, Global.DA.Conn);
 
-                if (Global.ProvjeriStatus() == pp.Cancel)
+                if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                 {
                     // This early return also skips resetting the cursor, so the wait cursor stays
                     // until Windows restores it on the next message.

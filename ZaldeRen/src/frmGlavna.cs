@@ -291,7 +291,7 @@ namespace ZaldeRen
 				param.Add(new Parametar("@NaDatum", SqlDbType.DateTime, frm.Odabir == 1 ? (object)DBNull.Value : frm.NaDatum));
 				param.Add(new Parametar("@CECODENarucitelja", SqlDbType.VarChar, 10, Global.CECODENarucitelja));
 				Global.DA.OdabirDataset(ds.Tabela, "spce_ReportListaPreuzimanjaFENBENIX2", param, Global.DA.Conn);
-				if (Global.ProvjeriStatus() == pp.Cancel)
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 					return;
 			}
 			else
@@ -384,12 +384,12 @@ namespace ZaldeRen
 			if (!Global.KoristiCompactBazu)
 			{
 				Global.DA.OdabirDataset(dsGradovi.Tabela, "spce_OdabirGradovi");
-				if (Global.ProvjeriStatus() == pp.Cancel)
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 					return false;
 				if (dsDopustenaKombinacijaUsluga != null)
 				{
 					Global.DA.OdabirDataset(dsDopustenaKombinacijaUsluga.Tabela, "spce_OdabirDopustenaKombinacijaUsluga");
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return false;
 				}
 			}

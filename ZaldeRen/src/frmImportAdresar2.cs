@@ -418,7 +418,7 @@ namespace ZaldeRen
 
                         //standardan pristup
                         int sveIreturnValues = Global.DA.UnosDataset("spce_UnosAdresar", lstParametri, Global.DA.Conn);
-                        if (Global.ProvjeriStatus() == pp.Cancel) return;
+                        if (Global.ProvjeriStatus() == IshodPoziva.Cancel) return;
                     }
                 }
                 else

@@ -438,7 +438,7 @@ namespace ZaldeRen
 						nStatus = Global.DA.UnosDataset("spce_UnosExportPosiljke", parametri, Global.DA.Conn);
 						// On Cancel the method returns inside the loop. Rows saved earlier stay in
 						// the database and Success stays false.
-						if (Global.ProvjeriStatus() == pp.Cancel) return; //u slucaju timeouta, ispad konekcije ili sl.
+						if (Global.ProvjeriStatus() == IshodPoziva.Cancel) return; //u slucaju timeouta, ispad konekcije ili sl.
 					}
 					else
 					{
@@ -478,7 +478,7 @@ namespace ZaldeRen
 						// Runs after the parcels are stored, so the package count update sees
 						// them.
 						Global.DA.IzmjenaDataset("spce_IzmjenaExportPosiljke_AzurirajBrojPaketa", parametri, Global.DA.Conn);
-						if (Global.ProvjeriStatus() == pp.Cancel) return; //ako je timeout, ispad konekcije ili sl.
+						if (Global.ProvjeriStatus() == IshodPoziva.Cancel) return; //ako je timeout, ispad konekcije ili sl.
 					}
 					else
 					{

@@ -164,7 +164,7 @@ namespace ZaldeRen
 				ArrayList prm=new ArrayList();
 				prm.Add(new Parametar("@ZBA_IdExportPosiljke", System.Data.SqlDbType.Int, idExportPosiljke));
 				Global.DA.OdabirDataset((System.Data.DataTable) _temp.Tabela, "spce_OdabirZaduzeniBarkodovi_ZaPosiljku", prm, Global.DA.Conn);
-				if (Global.ProvjeriStatus()==pp.Cancel) return;
+				if (Global.ProvjeriStatus()==IshodPoziva.Cancel) return;
 			}
 			else
 			{
@@ -221,7 +221,7 @@ namespace ZaldeRen
 									Global.DA.IzmjenaDataset("spce_IzmjenaZaduzeniBarkodovi_Tezina", prm, Global.DA.Conn);
 									// A cancelled status returns before AcceptChanges and Close,
 									// so the edits stay pending and the dialog stays open.
-									if (Global.ProvjeriStatus()==pp.Cancel) return;
+									if (Global.ProvjeriStatus()==IshodPoziva.Cancel) return;
 								}
 								else
 								{

@@ -118,10 +118,10 @@ namespace ZaldeRen
 					// Cities and allowed service combinations are loaded once and shared with the
 					// entry and city-picker forms opened from here.
 					Global.DA.OdabirDataset(_dsGradovi.Tabela, "spce_OdabirGradovi"); // bez sifre, jer se pojavljuje i ispod gdje se zove grad odabir !!!!!!!!!!!!!
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return;
 					Global.DA.OdabirDataset(_dsDopustenaKombinacijaUsluga.Tabela, "spce_OdabirDopustenaKombinacijaUsluga"); 
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return;
 				}
 				else
@@ -843,7 +843,7 @@ namespace ZaldeRen
 			if (!Global.KoristiCompactBazu)
 			{
 				Global.DA.IzmjenaDataset("spce_OcistiNepravilnePosiljke", Global.DA.Conn);
-				if (Global.ProvjeriStatus() == pp.Cancel)
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 					return;
 			}
 			else
@@ -866,7 +866,7 @@ namespace ZaldeRen
 			if (!Global.KoristiCompactBazu)
 			{
 				Global.DA.OdabirDataset(ds.Tabela, "spce_OdabirExportPosiljke", param, Global.DA.Conn);
-				if (Global.ProvjeriStatus() == pp.Cancel)
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 					return;
 			}
 			else
@@ -1091,7 +1091,7 @@ namespace ZaldeRen
 			if (!Global.KoristiCompactBazu)
 			{
 				Global.DA.IzmjenaDataset("spce_StornoExportPosiljke", param, Global.DA.Conn);
-				if (Global.ProvjeriStatus() == pp.Cancel)
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 					return;
 			}
 			else
@@ -1134,7 +1134,7 @@ namespace ZaldeRen
 
 					Global.DA.OdabirDataset(dsP.Tabela, "spce_ReportNaljepnicePaketa", param);
 					Cursor.Current = Cursors.Default;
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return false;
 				}
 				else
@@ -1163,7 +1163,7 @@ namespace ZaldeRen
 				if (!Global.KoristiCompactBazu)
 				{
 					Global.DA.OdabirDataset(dsE.Tabela, "spce_OdabirNeexportiranihPosiljki", param, Global.DA.Conn);
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return false;
 				}
 				else
@@ -1296,7 +1296,7 @@ namespace ZaldeRen
 						if (!Global.KoristiCompactBazu)
 						{
 							Global.DA.OdabirDataset(ds.Tabela, "spce_OdabirZaduzeniBarkodovi_ZaPosiljku", param, Global.DA.Conn);
-							if (Global.ProvjeriStatus() == pp.Cancel)
+							if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 								return false;
 						}
 						else
@@ -1349,7 +1349,7 @@ namespace ZaldeRen
 					if (!Global.KoristiCompactBazu)
 					{
 						Global.DA.IzmjenaDataset("spce_IzmjenaExportPosiljka_DatumExporta", param, Global.DA.Conn);
-						if (Global.ProvjeriStatus() == pp.Cancel)
+						if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 							return false;
 					}
 					else
@@ -1565,7 +1565,7 @@ namespace ZaldeRen
 						if (!Global.KoristiCompactBazu)
 						{
 							idEPO = Global.DA.UnosDataset("spce_UnosExportPosiljke", param, Global.DA.Conn);
-							if (Global.ProvjeriStatus() == pp.Cancel)
+							if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 								return false;
 						}
 						else
@@ -1603,7 +1603,7 @@ namespace ZaldeRen
 						if (!Global.KoristiCompactBazu)
 						{
 							Global.DA.IzmjenaDataset("spce_IzmjenaExportPosiljke_AzurirajBrojPaketa", param, Global.DA.Conn);
-							if (Global.ProvjeriStatus() == pp.Cancel)
+							if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 								return false;
 						}
 						else
@@ -1641,7 +1641,7 @@ namespace ZaldeRen
 							if (!Global.KoristiCompactBazu)
 							{
 								Global.DA.UnosDataset("spce_UnosAdresar", param, Global.DA.Conn);
-								if (Global.ProvjeriStatus() == pp.Cancel)
+								if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 									return false;
 							}
 							else
@@ -1713,7 +1713,7 @@ namespace ZaldeRen
 							if (!Global.KoristiCompactBazu)
 							{
 								Global.DA.IzmjenaDataset("spce_IzmjenaExportPosiljke", param, Global.DA.Conn);
-								if (Global.ProvjeriStatus() == pp.Cancel)
+								if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 									return false;
 							}
 							else
@@ -1743,7 +1743,7 @@ namespace ZaldeRen
 							if (!Global.KoristiCompactBazu)
 							{
 								Global.DA.IzmjenaDataset("spce_IzmjenaExportPosiljke_AzurirajBrojPaketa", param, Global.DA.Conn);
-								if (Global.ProvjeriStatus() == pp.Cancel)
+								if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 									return false;
 							}
 							else
@@ -1844,7 +1844,7 @@ namespace ZaldeRen
 					param.Add(new Parametar("@ZBA_CECODE", SqlDbType.VarChar, 10, Global.CECODENarucitelja));
 
 					Global.DA.OdabirDataset(dsCount.Tables[0], "spce_OdabirZaduzeniBarkodovi_Count", param);
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return false;
 
 					// The count query returns a single row. A null count is treated as zero free
@@ -1866,7 +1866,7 @@ namespace ZaldeRen
 							param.Add(new Parametar("@ZBA_IdExportPosiljke", SqlDbType.Int, idPosiljke));
 							param.Add(new Parametar("@ZBA_CECODE", SqlDbType.VarChar, 10, Global.CECODENarucitelja));
 							Global.DA.IzmjenaDataset("spce_IzmjenaZaduzeniBarkodovi", param, Global.DA.Conn);
-							if (Global.ProvjeriStatus() == pp.Cancel)
+							if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 								return false;
 						}
 					}
@@ -1880,7 +1880,7 @@ namespace ZaldeRen
 						param.Add(new Parametar("@ZBA_IdExportPosiljke", SqlDbType.Int, idPosiljke));
 						Global.DA.OdabirDataset(ds.Tabela, "spce_OdabirZaduzeniBarkodovi_ZaPosiljku", param, Global.DA.Conn);
 
-						if (Global.ProvjeriStatus() == pp.Cancel)
+						if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 							return false;
 						DataRow[] rows = ds.Tabela.Select("ZBA_IdExportPosiljke = " + idPosiljke.ToString());
 						if (rows.Length != 0)
@@ -1904,7 +1904,7 @@ namespace ZaldeRen
 								param.Add(new Parametar("@ZBA_IdExportPosiljke", SqlDbType.Int, idPosiljke));
 								param.Add(new Parametar("@ZBA_CECODE", SqlDbType.VarChar, 10, Global.CECODENarucitelja));
 								Global.DA.IzmjenaDataset("spce_IzmjenaZaduzeniBarkodovi", param, Global.DA.Conn);
-								if (Global.ProvjeriStatus() == pp.Cancel)
+								if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 									return false;
 							}
 						}
@@ -1918,7 +1918,7 @@ namespace ZaldeRen
 								param.Clear();
 								param.Add(new Parametar("@ZBA_Id", SqlDbType.Int, r.ZBA_Id));
 								Global.DA.IzmjenaDataset("spce_PonistiZaduzeneBarkodove", param, Global.DA.Conn);
-								if (Global.ProvjeriStatus() == pp.Cancel)
+								if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 									return false;
 								i--;
 							}
@@ -2067,7 +2067,7 @@ namespace ZaldeRen
 				{
 					Global.DA.OdabirDataset(ds.Tabela, "spce_ReportListaPreuzimanjaFENBENIX3", param, Global.DA.Conn);
 					Cursor.Current = Cursors.Default;
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return;
 				}
 				else
@@ -2202,7 +2202,7 @@ namespace ZaldeRen
 
 					Global.DA.OdabirDataset(ds.Tabela, "spce_ReportNaljepnicePaketa", param);
 					Cursor.Current = Cursors.Default;
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return;
 				}
 				else
@@ -2287,7 +2287,7 @@ namespace ZaldeRen
 					if (!Global.KoristiCompactBazu)
 					{
 						Global.DA.OdabirDataset(ds.Tabela, "spce_IzmjenaExportPosiljka_DatumPrintanja", param, Global.DA.Conn);
-						if (Global.ProvjeriStatus() == pp.Cancel)
+						if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 							return;
 					}
 					else
@@ -2550,7 +2550,7 @@ namespace ZaldeRen
 					param.Add(new Parametar("@DatumExporta", SqlDbType.DateTime, frm.SelektiraniRedak.Datum));
 					param.Add(new Parametar("@CECODENarucitelja", SqlDbType.VarChar, 10, Global.CECODENarucitelja));
 					Global.DA.OdabirDataset(ds.Tabela, "spce_OdabirDistributivnaListaExport", param, Global.DA.Conn);
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return;
 				}
 				else
@@ -2873,7 +2873,7 @@ namespace ZaldeRen
 					param.Add(new Parametar("@WhereUvjet", SqlDbType.NVarChar, 4000, whereUvjeti));
 					Global.DA.OdabirDataset(ds.Tabela, "spce_ReportNaljepnicePaketaSelektirani", param);
 					Cursor.Current = Cursors.Default;
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return;
 				}
 				else

@@ -616,7 +616,7 @@ namespace ZaldeRen
 				Cursor.Current = Cursors.Default;
 				// On Cancel the method returns before the table is replaced, so the grid keeps its
 				// previous contents.
-				if(Global.ProvjeriStatus()==pp.Cancel)
+				if(Global.ProvjeriStatus()==IshodPoziva.Cancel)
 					return;
 			}
 			else
@@ -739,7 +739,7 @@ namespace ZaldeRen
 				if(!Global.KoristiCompactBazu)
 				{
 					Global.DA.IzmjenaDataset("spce_IzmjenaMaticniPodaci2", arrParametri);
-					if(Global.ProvjeriStatus()==pp.Cancel)
+					if(Global.ProvjeriStatus()==IshodPoziva.Cancel)
 						return;
 				}
 				else
@@ -763,7 +763,7 @@ namespace ZaldeRen
 				if(!Global.KoristiCompactBazu)
 				{
 					Global.DA.IzmjenaDataset("spce_UnosMaticniPodaci", arrParametri);
-					if(Global.ProvjeriStatus()==pp.Cancel)
+					if(Global.ProvjeriStatus()==IshodPoziva.Cancel)
 						return;
 				}
 				else

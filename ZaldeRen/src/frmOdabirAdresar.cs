@@ -409,7 +409,7 @@ namespace ZaldeRen {
                 // The server branch reports failure through Global.ProvjeriStatus and not by
                 // exception; on Cancel the method returns before rebinding the grid.
                 Global.DA.OdabirDataset((System.Data.DataTable)_dsAdresar.Tabela, "spce_OdabirAdresar");
-                if (Global.ProvjeriStatus() == pp.Cancel)
+                if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                 {
                     return;
                 }
@@ -558,7 +558,7 @@ namespace ZaldeRen {
             {
                 lstParametri.Add(new Parametar("@ADR_Id", System.Data.SqlDbType.Int, SelektiraniAdresar.ADR_Id));
                 Global.DA.IzmjenaDataset("spce_BrisiAdresar", lstParametri, Global.DA.Conn);
-                if (Global.ProvjeriStatus() == pp.Cancel)
+                if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                 {
                     return;
                 }

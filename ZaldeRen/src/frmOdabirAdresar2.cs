@@ -274,7 +274,7 @@ namespace ZaldeRen
 			if (!Global.KoristiCompactBazu)
 			{
 				Global.DA.OdabirDataset(_dsAdresar.Tabela, "spce_OdabirAdresar");
-				if (Global.ProvjeriStatus() == pp.Cancel)
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 					return;
 			}
 			else
@@ -404,7 +404,7 @@ namespace ZaldeRen
 						Global.DA.IzmjenaDataset("spce_BrisiAdresar", lstParametri, Global.DA.Conn);
 						// On the server path a cancelled status stops the loop and skips the
 						// reload.
-						if (Global.ProvjeriStatus() == pp.Cancel)
+						if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 							return;
 					}
 				}

@@ -37,7 +37,7 @@ namespace ZaldeRen {
             {
                 Global.DA.OdabirDataset(_dsFenbenixMaticniPodaci.Tabela, "spce_OdabirMaticniPodaci", Global.DA.Conn);
                 // When the status check returns Cancel, the grid is left without a data source.
-                if (ZaldeRen.Global.ProvjeriStatus() == pp.Cancel)
+                if (ZaldeRen.Global.ProvjeriStatus() == IshodPoziva.Cancel)
                     return;
             }
             else

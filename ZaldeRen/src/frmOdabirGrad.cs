@@ -115,7 +115,7 @@ namespace ZaldeRen
 				Global.DA.OdabirDataset(_dsGradovi.Tabela, "spce_OdabirGradovi");
 
 				// On cancel the grid is left unbound.
-				if (Global.ProvjeriStatus()==pp.Cancel) return;
+				if (Global.ProvjeriStatus()==IshodPoziva.Cancel) return;
 			}
 				
 			_dsGradovi.Tabela.DefaultView.AllowNew=false;

@@ -192,7 +192,7 @@ namespace ZaldeRen
 				// standardan pristup
 				bool sveIreturnValues = Global.DA.OdabirDataset(dsKorisnikFENBENIX.Tabela, "spce_ProvjeriLogin", lstParametri);
 
-				if (Global.ProvjeriStatus() == pp.Cancel) return;
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel) return;
 			}
 			else
 			{

@@ -179,7 +179,7 @@ namespace ZaldeRen
 			if (!Global.KoristiCompactBazu)
 			{
 				Global.DA.OdabirDataset(dsKorisnik.Tabela, "spce_ProvjeriLogin", lstParametri);
-				if (Global.ProvjeriStatus() == pp.Cancel) return;
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel) return;
 			}
 			else
 			{
@@ -209,7 +209,7 @@ namespace ZaldeRen
 					lstParametri.Add(new Parametar("@KOR_Zaporka", System.Data.SqlDbType.VarChar, 50, novaSifra));
 
 				Global.DA.IzmjenaDataset("spce_IzmjenaZaporka", lstParametri);
-				if (Global.ProvjeriStatus() == pp.Cancel) return;
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel) return;
 			}
 			else
 			{

@@ -425,7 +425,7 @@ namespace ZaldeRen
 				Global.DA.OdabirDataset(dsKorisnik.Tabela, "spce_OdabirKorisnik");
 				Cursor.Current = Cursors.Default;
 
-				if (Global.ProvjeriStatus() == pp.Cancel)
+				if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 					return;
 			}
 			else
@@ -529,7 +529,7 @@ namespace ZaldeRen
 				{
 					Global.DA.IzmjenaDataset("spce_IzmjenaKorisnik", lstParam);
 
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return;
 					MessageBox.Show(Poruka.PodaciSpremljeni.text, Poruka.PodaciSpremljeni.caption, Poruka.PodaciSpremljeni.buttons, Poruka.PodaciSpremljeni.icon);
 				}
@@ -561,7 +561,7 @@ namespace ZaldeRen
 				{
 					Global.DA.UnosDataset("spce_UnosKorisnik", lstParam);
 
-					if (Global.ProvjeriStatus() == pp.Cancel)
+					if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
 						return;
 					MessageBox.Show(Poruka.PodaciSpremljeni.text, Poruka.PodaciSpremljeni.caption, Poruka.PodaciSpremljeni.buttons, Poruka.PodaciSpremljeni.icon);
 				}

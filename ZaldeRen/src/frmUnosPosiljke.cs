@@ -120,7 +120,7 @@ namespace ZaldeRen
                 Global.DA.OdabirDataset(_dsZaduzeniBarkodovi.Tabela, "spce_OdabirZaduzeniBarkodovi_ZaPosiljku", lstPar, Global.DA.Conn);
                 // If the status check cancels, the constructor returns early and the rest of the
                 // fields stay unfilled.
-                if (Global.ProvjeriStatus() == pp.Cancel)
+                if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                 {
                     return;
                 }
@@ -1369,7 +1369,7 @@ namespace ZaldeRen
                         lstPar.Add(new DataAccess.Parametar("@EPO_PoljeKupcaC", System.Data.SqlDbType.NVarChar, 100, txtPoljeKupcaC.Text));
                         lstPar.Add(new DataAccess.Parametar("@EPO_UserUnio", System.Data.SqlDbType.NVarChar, 25, Global.PrijavljeniDjelatnik.KOR_KorisnickoIme));
                         id = Global.DA.UnosDataset("spce_UnosExportPosiljke", lstPar, Global.DA.Conn);
-                        if (Global.ProvjeriStatus() == pp.Cancel)
+                        if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                         {
                             return false;
                         }
@@ -1399,7 +1399,7 @@ namespace ZaldeRen
                         lstPar.Add(new DataAccess.Parametar("@EPO_Id", System.Data.SqlDbType.Int, id));
                         // The parcel count is updated after SpremiPakete has written the parcels.
                         Global.DA.IzmjenaDataset("spce_IzmjenaExportPosiljke_AzurirajBrojPaketa", lstPar, Global.DA.Conn);
-                        if (Global.ProvjeriStatus() == pp.Cancel)
+                        if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                         {
                             return false;
                         }
@@ -1413,7 +1413,7 @@ namespace ZaldeRen
                             lstPar.Add(new DataAccess.Parametar("@ZBA_Tezina", System.Data.SqlDbType.Decimal, decimal.Parse(txtTezinaPaketa.Text)));
                         }
                         Global.DA.IzmjenaDataset("spce_ZaduzeniBarkodovi_AzurirajTezinuSaPosiljke", lstPar, Global.DA.Conn);
-                        if (Global.ProvjeriStatus() == pp.Cancel)
+                        if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                         {
                             return false;
                         }
@@ -1466,7 +1466,7 @@ namespace ZaldeRen
                         lstPar.Add(new DataAccess.Parametar("@EPO_PoljeKupcaB", System.Data.SqlDbType.NVarChar, 100, txtPoljeKupcaB.Text));
                         lstPar.Add(new DataAccess.Parametar("@EPO_PoljeKupcaC", System.Data.SqlDbType.NVarChar, 100, txtPoljeKupcaC.Text));
                         Global.DA.IzmjenaDataset("spce_IzmjenaExportPosiljke", lstPar, Global.DA.Conn);
-                        if (Global.ProvjeriStatus() == pp.Cancel)
+                        if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                         {
                             return false;
                         }
@@ -1480,7 +1480,7 @@ namespace ZaldeRen
                         lstPar.Add(new DataAccess.Parametar("@EPO_Id", System.Data.SqlDbType.Int, _rowExportPosiljke.EPO_Id));
                         Global.DA.IzmjenaDataset("spce_IzmjenaExportPosiljke_AzurirajBrojPaketa", lstPar, Global.DA.Conn);
 
-                        if (Global.ProvjeriStatus() == pp.Cancel)
+                        if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                         {
                             return false;
                         }
@@ -1492,7 +1492,7 @@ namespace ZaldeRen
                             lstPar.Add(new DataAccess.Parametar("@ZBA_Tezina", System.Data.SqlDbType.Decimal, decimal.Parse(txtTezinaPaketa.Text)));
                         }
                         Global.DA.IzmjenaDataset("spce_ZaduzeniBarkodovi_AzurirajTezinuSaPosiljke", lstPar, Global.DA.Conn);
-                        if (Global.ProvjeriStatus() == pp.Cancel)
+                        if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                         {
                             return false;
                         }
@@ -1552,7 +1552,7 @@ namespace ZaldeRen
                         lstPar.Add(new DataAccess.Parametar("@ADR_PrimateljGradId", System.Data.SqlDbType.Int, GradId));
                         lstPar.Add(new DataAccess.Parametar("@ADR_PrimateljAdresa", System.Data.SqlDbType.NVarChar, 50, txtAdresa.Text));
                         Global.DA.UnosDataset("spce_UnosAdresar", lstPar, Global.DA.Conn);
-                        if (Global.ProvjeriStatus() == pp.Cancel)
+                        if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                         {
                             return false;
                         }

@@ -63,7 +63,7 @@ namespace ZaldeRen
                 Cursor.Current = Cursors.Default;
                 // On a Cancel status the method returns before rebinding, so the grid and the
                 // count keep their earlier contents.
-                if (Global.ProvjeriStatus() == pp.Cancel) return;
+                if (Global.ProvjeriStatus() == IshodPoziva.Cancel) return;
             }
             else
             {
