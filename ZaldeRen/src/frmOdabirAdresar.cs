@@ -402,13 +402,13 @@ namespace ZaldeRen {
 		private void PopuniGrid() {
             // Mono's DataGrid loses its rows when its bound table is emptied and refilled
             grdGrid.DataSource = null;
-            ((System.Data.DataTable)_dsAdresar.Tabela).Clear();
+            _dsAdresar.Tabela.Clear();
             
             if(!Global.KoristiCompactBazu)
             {
                 // The server branch reports failure through Global.ProvjeriStatus and not by
                 // exception; on Cancel the method returns before rebinding the grid.
-                Global.DA.OdabirDataset((System.Data.DataTable)_dsAdresar.Tabela, "spce_OdabirAdresar");
+                Global.DA.OdabirDataset(_dsAdresar.Tabela, "spce_OdabirAdresar");
                 if (Global.ProvjeriStatus() == IshodPoziva.Cancel)
                 {
                     return;

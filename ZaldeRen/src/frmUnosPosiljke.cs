@@ -160,7 +160,7 @@ namespace ZaldeRen
             BO.DSGradovi2.TabelaRow rowGrad = null;
             if (dataRowsGrad.Length > 0)
             {
-                rowGrad = (BO.DSGradovi2.TabelaRow)dataRowsGrad[0];
+                rowGrad = dataRowsGrad[0];
             }
             if (rowGrad != null)
             {
@@ -1654,7 +1654,7 @@ namespace ZaldeRen
 
                     if (dataRowsGrad.Length > 0)
                     {
-                        SelektiraniGrad = (BO.DSGradovi2.TabelaRow)dataRowsGrad[0];
+                        SelektiraniGrad = dataRowsGrad[0];
                         PostaviDopusteneUsluge();
                     }
 
