@@ -330,15 +330,6 @@ namespace ZaldeRen
 					// Columns are split on ';' with no quote handling, so a ';' inside a header
 					// name yields extra columns.
 					string[] colTexts = line.Split(';');
-					// Six fields must map to six distinct columns. Fewer than six closes the form
-					// before any combo is filled, and Success stays false.
-					if(colTexts.Length < 6)
-					{
-						MessageBox.Show(Poruka.ImportAdresar5.text, Poruka.ImportAdresar5.caption, 	Poruka.ImportAdresar5.buttons, Poruka.ImportAdresar5.icon);
-						this.Close();
-						return;	
-					}
-
 					// Each combo gets its own table filled with the same rows. Binding several
 					// combos to one table would share a single currency position, so changing one
 					// would change all.
@@ -356,7 +347,9 @@ namespace ZaldeRen
 				}
 			}
 
-			if(_dsNaziv.Tables[0].Rows.Count == 0)
+			// Six fields must map to six distinct columns. Fewer than six, also from an empty
+			// file, closes the form before any combo is filled, and Success stays false.
+			if(_dsNaziv.Tables[0].Rows.Count < 6)
 			{
 				MessageBox.Show(Poruka.ImportAdresar5.text, Poruka.ImportAdresar5.caption, 	Poruka.ImportAdresar5.buttons, Poruka.ImportAdresar5.icon);
 				this.Close();

@@ -717,8 +717,7 @@ namespace ZaldeRen
 		{
 			string strRow;
 			string[] arrRow;
-			// The reader is disposed in the finally block below, so the early return after the
-			// column-count message still releases the file.
+			// The reader is disposed in the finally block below.
 			StreamReader sr = new StreamReader(_filePath);
 
 			try
@@ -732,18 +731,6 @@ namespace ZaldeRen
 					if (!prviRed) break;
 					prviRed = false;
 					arrRow = strRow.Split(';');
-					// The defaults below select indexes 0 to 12, so fewer than 13 columns would
-					// leave those selections out of range. The form closes instead of showing an
-					// incomplete mapping.
-					if (arrRow.Length < 13)
-					{
-						MessageBox.Show(Poruka.ImportAdresar6.text, 
-							Poruka.ImportAdresar6.caption, 
-							Poruka.ImportAdresar6.buttons, 
-							Poruka.ImportAdresar6.icon);
-						this.Close();
-						return;
-					}
 					// Each row's Id is the zero-based column position and Opis is the header text.
 					// For example, the header "Firma;Adresa;Mjesto" gives rows (0,"Firma"),
 					// (1,"Adresa") and (2,"Mjesto"). That position is what btnOK_Click stores in
@@ -771,7 +758,10 @@ namespace ZaldeRen
 				if (sr != null) ((IDisposable)sr).Dispose();
 			}
 
-			if (_dsFirmaPrimatelja.Tables[0].Rows.Count == 0)
+			// The defaults below select indexes 0 to 12, so fewer than 13 columns, also from an
+			// empty file, would leave those selections out of range. The form closes instead of
+			// showing an incomplete mapping.
+			if (_dsFirmaPrimatelja.Tables[0].Rows.Count < 13)
 			{
 				MessageBox.Show(Poruka.ImportAdresar6.text, 
 					Poruka.ImportAdresar6.caption, 
