@@ -347,8 +347,7 @@ namespace ZaldeRen
 			}
 			// Clear then Merge keeps the same DataSet instance, so other bindings to it stay
 			// valid.
-			int prethodniId = 0;
-			if ( cbo.SelectedIndex != -1 ) { prethodniId = System.Convert.ToInt32(cbo.SelectedValue.ToString()); }
+			int prethodniId = IDComba(cbo);
 			ds.Clear();
 			ds.Merge(ds_pom);
 			NapuniComboBox(cbo, ds.Tables[0], inicijaliziraj, valueMember, displayMember, sortString);
