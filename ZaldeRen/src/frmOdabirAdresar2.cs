@@ -374,10 +374,12 @@ namespace ZaldeRen
 			// each keystroke.
 			// Mono's DataGrid follows a changed filter (and leaves the focus and the current row
 			// free) only when unbound while it changes
-			grdGrid.DataSource = null;
 			if (_dsAdresar.Tabela.DefaultView.RowFilter != filter)
+			{
+				grdGrid.DataSource = null;
 				_dsAdresar.Tabela.DefaultView.RowFilter = filter;
-			grdGrid.DataSource = _dsAdresar.Tabela.DefaultView;
+				grdGrid.DataSource = _dsAdresar.Tabela.DefaultView;
+			}
 
 			OznaciSelektiranog();
 		}

@@ -185,10 +185,12 @@ namespace ZaldeRen
 			// grid's current row.
 			// Mono's DataGrid follows a changed filter (and leaves the focus and the current row
 			// free) only when unbound while it changes
-			grdGrid.DataSource=null;
 			if (_dsGradovi.Tabela.DefaultView.RowFilter!=rowFilter)
+			{
+				grdGrid.DataSource=null;
 				_dsGradovi.Tabela.DefaultView.RowFilter=rowFilter;
-			grdGrid.DataSource=_dsGradovi.Tabela.DefaultView;
+				grdGrid.DataSource=_dsGradovi.Tabela.DefaultView;
+			}
 			OznaciSelektiranog();
 		}
 
