@@ -468,10 +468,7 @@ namespace ZaldeRen {
         }
 
         private void txtFilter_TextChanged(object sender, System.EventArgs e) {
-			// Mono's DataGrid, bound while the filter changes, takes the focus and loses its rows
-			grdGrid.DataSource = null;
 			FiltrirajListu();
-			grdGrid.DataSource = _dsAdresar.Tabela.DefaultView;
 		}
 
 		/// <summary>
@@ -539,7 +536,10 @@ namespace ZaldeRen {
 			// Assigns only on change, because setting RowFilter rebuilds the view and moves the
 			// grid's current row.
 			if (_dsAdresar.Tabela.DefaultView.RowFilter!=filter) {
+				// Mono's DataGrid, bound while the filter changes, takes the focus and loses its rows
+				grdGrid.DataSource = null;
 				_dsAdresar.Tabela.DefaultView.RowFilter=filter;
+				grdGrid.DataSource = _dsAdresar.Tabela.DefaultView;
 			}
 		}
 
