@@ -34,9 +34,11 @@ namespace DataAccess
 				return PomocneFn.SafeSqlParameter((decimal) originalValue);
             else
             {
-                // Null and unmatched types (byte, char, Guid and others) get a parameter whose
-                // Value is never set.
-                return new SqlParameter();
+                // Null is sent as DBNull, and unmatched types (byte, char, Guid and others) as
+                // they are.
+                SqlParameter sqlparToReturn = new SqlParameter();
+                sqlparToReturn.Value = originalValue == null ? DBNull.Value : originalValue;
+                return sqlparToReturn;
             }
             
 		}

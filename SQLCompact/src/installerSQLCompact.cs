@@ -42,12 +42,10 @@ namespace SQLCompact
                     reg = Registry.CurrentUser.CreateSubKey("Software\\Dorvera\\TREX");
                 }
 
-                // The flag is per user and is set before the runtime setup is launched, so a
-                // failed or cancelled launch is not retried on later runs.
+                // The flag is per user and is set once the runtime setup is launched, so a
+                // failed launch is retried on later runs.
                 if (reg.GetValue("InstaliranCompact") == null)
                 {
-                    reg.SetValue("InstaliranCompact", true);
-
                     System.Reflection.Assembly exe;
                     exe = System.Reflection.Assembly.GetExecutingAssembly();
 
@@ -60,6 +58,7 @@ namespace SQLCompact
 
                     // Process.Start returns without waiting for the runtime setup to finish.
                     System.Diagnostics.Process.Start(staza);
+                    reg.SetValue("InstaliranCompact", true);
                 }
             }
             catch (Exception err)

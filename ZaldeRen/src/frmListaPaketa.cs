@@ -231,9 +231,10 @@ namespace ZaldeRen
 									}
 									catch(Exception gr)
 									{
-										// A failed compact save is only reported. The loop
-										// continues and the changes are still accepted afterwards.
+										// A failed compact save returns as a cancelled status
+										// does, so the edits stay pending and the dialog stays open.
 										MessageBox.Show(gr.Message);
+										return;
 									}
 								}
 							}

@@ -1731,6 +1731,7 @@ namespace ZaldeRen
 								catch (Exception exc)
 								{
 									MessageBox.Show(exc.Message);
+									return false;
 								}
 							}
 

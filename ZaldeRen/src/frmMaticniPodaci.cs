@@ -387,7 +387,7 @@ namespace ZaldeRen
 			this.txtCECODENarucitelja.AcceptsTab = true;
 			this.txtCECODENarucitelja.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.txtCECODENarucitelja.Location = new System.Drawing.Point(88, 24);
-			this.txtCECODENarucitelja.MaxLength = 15;
+			this.txtCECODENarucitelja.MaxLength = 10;
 			this.txtCECODENarucitelja.Name = "txtCECODENarucitelja";
 			this.txtCECODENarucitelja.Size = new System.Drawing.Size(104, 20);
 			this.txtCECODENarucitelja.TabIndex = 1;

@@ -170,10 +170,13 @@ namespace ZaldeRen.Tests
         [Fact]
         public void Instalacija_KopiraPocetnuBazuINePrepisujeRadnu()
         {
-            foreach (string f in new[] { "SQLCompact.dll", "SSCERuntime-ENU-x86.msi", PocetnaBaza })
+            foreach (string f in new[] { "SQLCompact.dll", PocetnaBaza })
                 File.Copy(Path.Combine(Bin, f), Path.Combine(_mapa, f), true);
             File.Delete(Path.Combine(_mapa, RadnaBaza));
 
+            // Without the runtime setup the launch fails, and the next run tries it again.
+            Assert.DoesNotContain("nothing to install", Instaliraj());
+            File.Copy(Path.Combine(Bin, "SSCERuntime-ENU-x86.msi"), Path.Combine(_mapa, "SSCERuntime-ENU-x86.msi"));
             Assert.Contains("nothing to install", Instaliraj());
             Assert.Equal(File.ReadAllBytes(Path.Combine(_mapa, PocetnaBaza)), File.ReadAllBytes(Path.Combine(_mapa, RadnaBaza)));
 

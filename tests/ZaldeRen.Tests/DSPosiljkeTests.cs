@@ -31,6 +31,14 @@ public class DSPosiljkeTests
         Assert.True(ds.GM_Paketi_Posiljke.Rows[0].IsNull("CPA_IdPosiljke"));
     }
 
+    // DAccess sends each Parametar's value through SafeSqlParameter: null as DBNull, unmatched types as they are.
+    [Fact]
+    public void SafeSqlParameterSendsNullAsDBNullAndOtherTypesAsTheyAre()
+    {
+        Assert.Equal(System.DBNull.Value, DataAccess.PomocneFn.SafeSqlParameter((object)null, true).Value);
+        Assert.Equal((byte)3, DataAccess.PomocneFn.SafeSqlParameter((object)(byte)3, false).Value);
+    }
+
     [Fact]
     public void CopyOfDSNaloziKeepsTablesBoundAndRowsTyped()
     {

@@ -137,6 +137,31 @@ namespace ZaldeRen.Tests
             Assert.Equal("Marko", Assert.Single(Upit("SELECT ADR_KontaktOsobaPrimatelja FROM OP_Adresar").Rows.Cast<DataRow>())[0]);
         }
 
+        // A double click in the package count cell opens the weights; a save that fails keeps the edit for the next OK.
+        [Fact]
+        public void ListaPaketa_TezinaSeSpremaIPoslijeGreske()
+        {
+            int id = Posiljka("Prva", 2);
+            string baza = Path.Combine(Mapa, "VelnoRex_3P_FENBENIX_Compact_Radna_Baza.sdf");
+            Odgovori = f => f is frmListaPaketa ? () =>
+            {
+                Polje<BO.DSZaduzeniBarkodoviFENBENIX>(f, "_dsZaduzeniBarkodovi").Tabela[1].ZBA_Tezina = 2.5m;
+                File.Move(baza, baza + ".x");
+                Klik(f, "btnOK");
+                File.Move(baza + ".x", baza);
+                Klik(f, "btnOK");
+            } : (Action)null;
+            frmListaPosiljki lista = Prikazi(new frmListaPosiljki());
+
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Polje<DataGridTextBoxColumn>(lista, "colBrojPaketa").TextBox, new object[] { EventArgs.Empty });
+
+            Assert.Equal(3, Poruke.Count);
+            Assert.Equal(Poruka.PodatakMijenjan.text, Poruke[2]);
+            Assert.Equal(new[] { 1.5m, 2.5m }, Upit("SELECT ZBA_Tezina FROM OP_ZaduzeniBarkodovi WHERE ZBA_IdExportPosiljke = " + id + " ORDER BY ZBA_Barkod")
+                .Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
+        }
+
         [Fact]
         public void Brisanje_OdbijaIspisanuStornIraNeispisanu()
         {
