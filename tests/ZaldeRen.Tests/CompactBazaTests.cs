@@ -194,6 +194,8 @@ namespace ZaldeRen.Tests
             // Mono keeps the registry under $HOME; without a display an error box would fail instead of waiting.
             psi.EnvironmentVariables["HOME"] = _mapa;
             psi.EnvironmentVariables.Remove("DISPLAY");
+            // The runtime setup is looked for beside the installer, not in a folder on the caller's PATH.
+            psi.EnvironmentVariables["PATH"] = "/usr/bin:/bin";
             using (Process p = Process.Start(psi))
             {
                 string izlaz = p.StandardOutput.ReadToEnd();
